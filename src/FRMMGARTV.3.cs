@@ -10,11 +10,7 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGrid.Views.Card;
 using DevExpress.XtraBars;
-using DevExpress.XtraGrid.Views.BandedGrid;
-using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using DevExpress.XtraEditors.Mask;
 using DevExpress.XtraEditors.Controls;
 	
 
@@ -31,7 +27,7 @@ public partial class FRMMGARTV :   FRM__CHIL
 	/// showing the form's data if the entity cannot be created or initialised. Menu and Param are
 	/// kept as references, so later calls see the caller's objects.
 	/// </summary>
-	public  bool Init(ref CLE__MENU Menu , ref CLE__CLDP Param, string Ditta = "", [System.Runtime.InteropServices.Optional] ref CLE__EVNT SharedControls )
+	public  bool Init(ref CLE__MENU Menu , ref CLE__CLDP Param, [System.Runtime.InteropServices.Optional, System.Runtime.InteropServices.DefaultParameterValue("")] string Ditta, [System.Runtime.InteropServices.Optional] ref CLE__EVNT SharedControls )
 	{
 		// oApp is taken from the menu, so Menu must already carry its App before Init is called.
 		oMenu = Menu;

@@ -1,0 +1,192 @@
+-- Schema of the SytaVan database (SQLite), applied once when the database file is new.
+CREATE TABLE ARTICO (
+  codditt TEXT NOT NULL,
+  ar_codart TEXT NOT NULL,
+  ar_blocco TEXT NOT NULL DEFAULT 'N',
+  ar_catlifo INTEGER NOT NULL DEFAULT 0,
+  ar_claprov INTEGER NOT NULL DEFAULT 0,
+  ar_clascon INTEGER NOT NULL DEFAULT 0,
+  ar_codalt TEXT NOT NULL DEFAULT '',
+  ar_codappr INTEGER NOT NULL DEFAULT 0,
+  ar_coddb TEXT NOT NULL DEFAULT '',
+  ar_coddica TEXT NOT NULL DEFAULT '',
+  ar_coddicv TEXT NOT NULL DEFAULT '',
+  ar_codimba INTEGER NOT NULL DEFAULT 0,
+  ar_codiva INTEGER NOT NULL DEFAULT 0,
+  ar_codmarc INTEGER NOT NULL DEFAULT 0,
+  ar_codnomc TEXT NOT NULL DEFAULT '',
+  ar_codpdon INTEGER NOT NULL DEFAULT 0,
+  ar_codseat INTEGER NOT NULL DEFAULT 0,
+  ar_codtcdc INTEGER NOT NULL DEFAULT 0,
+  ar_codtlox INTEGER NOT NULL DEFAULT 0,
+  ar_codvuo INTEGER NOT NULL DEFAULT 0,
+  ar_confez2 TEXT NOT NULL DEFAULT '',
+  ar_consmrp TEXT NOT NULL DEFAULT 'N',
+  ar_contriva TEXT NOT NULL DEFAULT '',
+  ar_controa INTEGER NOT NULL DEFAULT 0,
+  ar_controp INTEGER NOT NULL DEFAULT 0,
+  ar_contros INTEGER NOT NULL DEFAULT 0,
+  ar_conver REAL NOT NULL DEFAULT 0,
+  ar_converp REAL NOT NULL DEFAULT 0,
+  ar_critico TEXT NOT NULL DEFAULT 'N',
+  ar_descr TEXT NOT NULL DEFAULT '',
+  ar_desint TEXT NOT NULL DEFAULT '',
+  ar_deterior TEXT NOT NULL DEFAULT ' ',
+  ar_famprod TEXT NOT NULL DEFAULT '',
+  ar_fcorrlt REAL NOT NULL DEFAULT 0,
+  ar_flmod TEXT NOT NULL DEFAULT '',
+  ar_flricmar TEXT NOT NULL DEFAULT 'M',
+  ar_formula TEXT NOT NULL DEFAULT '',
+  ar_forn INTEGER NOT NULL DEFAULT 0,
+  ar_forn2 INTEGER NOT NULL DEFAULT 0,
+  ar_fpfence INTEGER NOT NULL DEFAULT 0,
+  ar_garacq INTEGER NOT NULL DEFAULT 0,
+  ar_garven INTEGER NOT NULL DEFAULT 0,
+  ar_gescomm TEXT NOT NULL DEFAULT 'N',
+  ar_geslotti TEXT NOT NULL DEFAULT 'N',
+  ar_gestmatr TEXT NOT NULL DEFAULT 'N',
+  ar_gesubic TEXT NOT NULL DEFAULT 'N',
+  ar_ggant INTEGER NOT NULL DEFAULT 0,
+  ar_ggpost INTEGER NOT NULL DEFAULT 0,
+  ar_ggragg INTEGER NOT NULL DEFAULT 0,
+  ar_ggrior INTEGER NOT NULL DEFAULT 0,
+  ar_gif1 TEXT NOT NULL DEFAULT '',
+  ar_gif2 TEXT NOT NULL DEFAULT '',
+  ar_gruppo INTEGER NOT NULL DEFAULT 0,
+  ar_inesaur TEXT NOT NULL DEFAULT 'N',
+  ar_livmindb INTEGER NOT NULL DEFAULT 0,
+  ar_magprod INTEGER NOT NULL DEFAULT 0,
+  ar_magstock INTEGER NOT NULL DEFAULT 0,
+  ar_maxlotto REAL NOT NULL DEFAULT 0,
+  ar_minord REAL NOT NULL DEFAULT 0,
+  ar_misura1 REAL NOT NULL DEFAULT 0,
+  ar_misura2 REAL NOT NULL DEFAULT 0,
+  ar_misura3 REAL NOT NULL DEFAULT 0,
+  ar_note TEXT NOT NULL DEFAULT '',
+  ar_numecr INTEGER NOT NULL DEFAULT 0,
+  ar_paeorig TEXT NOT NULL DEFAULT '',
+  ar_percvst REAL NOT NULL DEFAULT 0,
+  ar_perqta INTEGER NOT NULL DEFAULT 0,
+  ar_perragg TEXT NOT NULL DEFAULT 'G',
+  ar_pesoca TEXT NOT NULL DEFAULT '0',
+  ar_pesolor REAL NOT NULL DEFAULT 0,
+  ar_pesonet REAL NOT NULL DEFAULT 0,
+  ar_polriord TEXT NOT NULL DEFAULT 'F',
+  ar_prorig TEXT NOT NULL DEFAULT '',
+  ar_qtacon2 REAL NOT NULL DEFAULT 0,
+  ar_reparto INTEGER NOT NULL DEFAULT 0,
+  ar_ricar1 REAL NOT NULL DEFAULT 0,
+  ar_ricar2 REAL NOT NULL DEFAULT 0,
+  ar_ripriord TEXT NOT NULL DEFAULT 'N',
+  ar_rrfence INTEGER NOT NULL DEFAULT 0,
+  ar_scomax REAL NOT NULL DEFAULT 0,
+  ar_scomin REAL NOT NULL DEFAULT 0,
+  ar_sostit TEXT NOT NULL DEFAULT '',
+  ar_sostituito TEXT NOT NULL DEFAULT '',
+  ar_sotgru INTEGER NOT NULL DEFAULT 0,
+  ar_staetip TEXT NOT NULL DEFAULT 'N',
+  ar_stainv TEXT NOT NULL DEFAULT 'N',
+  ar_stalist TEXT NOT NULL DEFAULT 'N',
+  ar_stasche TEXT NOT NULL DEFAULT 'N',
+  ar_sublotto REAL NOT NULL DEFAULT 0,
+  ar_tipo TEXT NOT NULL DEFAULT '',
+  ar_tipokit TEXT NOT NULL DEFAULT ' ',
+  ar_tipoopz TEXT NOT NULL DEFAULT ' ',
+  ar_tipscarlotx TEXT NOT NULL DEFAULT 'M',
+  ar_ubicaz TEXT NOT NULL DEFAULT '',
+  ar_um4 TEXT NOT NULL DEFAULT '',
+  ar_umdapr TEXT NOT NULL DEFAULT 'P',
+  ar_umdapra TEXT NOT NULL DEFAULT 'P',
+  ar_umintra2 TEXT NOT NULL DEFAULT 'N',
+  ar_umpdapr TEXT NOT NULL DEFAULT 'P',
+  ar_umpdapra TEXT NOT NULL DEFAULT 'P',
+  ar_unmis TEXT NOT NULL DEFAULT '',
+  ar_unmis2 TEXT NOT NULL DEFAULT '',
+  ar_verdb INTEGER NOT NULL DEFAULT 0,
+  ar_volume REAL NOT NULL DEFAULT 0,
+  ar_webusat TEXT NOT NULL DEFAULT 'N',
+  ar_webvend TEXT NOT NULL DEFAULT 'N',
+  ar_webvis TEXT NOT NULL DEFAULT 'N',
+  PRIMARY KEY (codditt, ar_codart)
+);
+CREATE TABLE ARTVCO (
+  codditt TEXT NOT NULL,
+  av_codroot TEXT NOT NULL,
+  av_numliv INTEGER NOT NULL DEFAULT 1,
+  av_lungroot INTEGER NOT NULL DEFAULT 0,
+  av_lungvar1 INTEGER NOT NULL DEFAULT 0,
+  av_lungvar2 INTEGER NOT NULL DEFAULT 0,
+  av_lungvar3 INTEGER NOT NULL DEFAULT 0,
+  av_prevar TEXT NOT NULL DEFAULT 'N',
+  av_codvari1 TEXT NOT NULL DEFAULT '',
+  av_codvari2 TEXT NOT NULL DEFAULT '',
+  av_codvari3 TEXT NOT NULL DEFAULT '',
+  PRIMARY KEY (codditt, av_codroot)
+);
+CREATE TABLE ARTVAR (
+  codditt TEXT NOT NULL,
+  av_codroot TEXT NOT NULL,
+  av_livello INTEGER NOT NULL,
+  av_codvar TEXT NOT NULL,
+  av_descr TEXT NOT NULL DEFAULT '',
+  PRIMARY KEY (codditt, av_codroot, av_livello, av_codvar)
+);
+CREATE TABLE TABVARI (
+  codditt TEXT NOT NULL,
+  tb_codvari TEXT NOT NULL,
+  tb_desvari TEXT NOT NULL DEFAULT '',
+  tb_lunvari INTEGER NOT NULL DEFAULT 0,
+  PRIMARY KEY (codditt, tb_codvari)
+);
+CREATE TABLE ARTVNUM (
+  codditt TEXT NOT NULL,
+  an_prefisso TEXT NOT NULL,
+  an_progr INTEGER NOT NULL DEFAULT 0,
+  PRIMARY KEY (codditt, an_prefisso)
+);
+CREATE TABLE ARTPRO (
+  codditt TEXT NOT NULL,
+  ap_codart TEXT NOT NULL,
+  ap_anno INTEGER NOT NULL DEFAULT 0,
+  ap_qtacar REAL NOT NULL DEFAULT 0,
+  ap_qtasca REAL NOT NULL DEFAULT 0
+);
+CREATE TABLE ARTPROX (
+  codditt TEXT NOT NULL,
+  apx_codart TEXT NOT NULL,
+  apx_qtacar REAL NOT NULL DEFAULT 0,
+  apx_qtasca REAL NOT NULL DEFAULT 0
+);
+CREATE TABLE ARTACCE (
+  codditt TEXT NOT NULL,
+  ac_codart TEXT NOT NULL,
+  ac_codacce TEXT NOT NULL DEFAULT ''
+);
+CREATE TABLE LISTINI (
+  codditt TEXT NOT NULL,
+  lc_codart TEXT NOT NULL,
+  lc_listino INTEGER NOT NULL DEFAULT 0,
+  lc_codvalu INTEGER NOT NULL DEFAULT 0,
+  lc_datagg TEXT NOT NULL DEFAULT '',
+  lc_codlavo INTEGER NOT NULL DEFAULT 0,
+  lc_fase INTEGER NOT NULL DEFAULT 0,
+  lc_unmis TEXT NOT NULL DEFAULT '',
+  lc_netto TEXT NOT NULL DEFAULT 'N',
+  lc_prezzo REAL NOT NULL DEFAULT 0
+);
+CREATE TABLE TABPDON (
+  codditt TEXT NOT NULL,
+  tb_codpdon INTEGER NOT NULL,
+  tb_despdon TEXT NOT NULL DEFAULT '',
+  tb_listino INTEGER NOT NULL DEFAULT 0,
+  tb_listbase INTEGER NOT NULL DEFAULT 0,
+  tb_perc REAL NOT NULL DEFAULT 0
+);
+CREATE TABLE TABPECA (
+  codditt TEXT NOT NULL,
+  tb_richarti TEXT NOT NULL DEFAULT 'N'
+);
+CREATE TABLE TABANAZ (
+  codditt TEXT NOT NULL,
+  tb_artdeter TEXT NOT NULL DEFAULT 'N'
+);

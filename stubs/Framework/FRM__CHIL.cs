@@ -1,0 +1,148 @@
+// Stand-in for the framework's base of the program windows: application and menu objects,
+// first activation, data binding by NTSDbField, control rules, last focused control, zoom.
+// It is not the real framework: only the members the program calls.
+using System;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.Utils;
+
+namespace SytaVan
+{
+	public class NTSFormAppearance { public AppearanceObject Appearance { get; } = new AppearanceObject(); }
+
+	public class FRM__CHIL : Form
+	{
+		public CLE__APP oApp;
+		public CLE__MENU oMenu;
+		public object oScript;
+		public string DittaCorrente = "", GctlTipoDoc = "", strRemoteServer = "", strRemotePort = "";
+		public bool bRemoting;
+		public NTSFormAppearance frmPopup = new NTSFormAppearance(), frmAuto = new NTSFormAppearance();
+		public Control NTSLastControlFocussed;
+		public event EventHandler ActivatedFirst;
+		bool bAttivata;
+
+		public FRM__CHIL() { KeyPreview = true; }
+
+		protected override void OnLoad(EventArgs e)
+		{
+			SeguiFocus(this);
+			base.OnLoad(e);
+		}
+
+		/// <summary>The data-entry controls and grids record themselves as the last focused control.</summary>
+		void SeguiFocus(Control c)
+		{
+			foreach (Control x in c.Controls)
+			{
+				if (x is NTSTextBox || x is NTSGrid || x is NTSComboBox || x is NTSCheckBox) x.Enter += (s, e) => NTSLastControlFocussed = (Control)s;
+				else SeguiFocus(x);
+			}
+		}
+
+		protected override void OnActivated(EventArgs e)
+		{
+			base.OnActivated(e);
+			if (bAttivata) return;
+			bAttivata = true;
+			ActivatedFirst?.Invoke(this, e);
+		}
+
+		public void InitControlsBeginEndInit(ref Control ctrl, bool bEnd)
+		{
+			if (bEnd) ctrl.ResumeLayout(); else ctrl.SuspendLayout();
+		}
+
+		/// <summary>No scripts are installed here.</summary>
+		public object NTSScriptExec(string strEvento, ref object oThis, ref object oPar) { return null; }
+
+		public void NTSFormClearDataBinding(Control c)
+		{
+			c.DataBindings.Clear();
+			foreach (Control x in c.Controls) NTSFormClearDataBinding(x);
+		}
+
+		/// <summary>Binds every control whose NTSDbField is TABLE.column to that column of the source.</summary>
+		public void NTSFormAddDataBinding(ref BindingSource dc, Control c)
+		{
+			DataTable dtt = dc.DataSource as DataTable ?? (dc.DataSource as DataSet)?.Tables[dc.DataMember];
+			foreach (Control x in c.Controls)
+			{
+				string campo = x is NTSCheckBox ck ? ck.NTSText.NTSDbField : (x as INTSDbField)?.NTSDbField;
+				string col = (campo ?? "").Contains(".") ? campo.Substring(campo.IndexOf('.') + 1) : "";
+				if (col != "" && dtt != null && dtt.Columns.Contains(col)) Lega(x, dc, col, dtt.Columns[col].DataType);
+				else NTSFormAddDataBinding(ref dc, x);
+			}
+		}
+
+		static void Lega(Control x, BindingSource dc, string col, Type tipo)
+		{
+			if (x is NTSCheckBox ck)
+			{
+				var b = x.DataBindings.Add("Checked", dc, col, true, DataSourceUpdateMode.OnPropertyChanged);
+				b.Format += (s, e) => e.Value = CLN__STD.NTSCStr(e.Value) == ck.ValChecked;
+				b.Parse += (s, e) => e.Value = (bool)e.Value ? ck.ValChecked : ck.ValUnchecked;
+			}
+			else if (x is NTSComboBox) x.DataBindings.Add("SelectedValue", dc, col, true, DataSourceUpdateMode.OnPropertyChanged);
+			else
+			{
+				var b = x.DataBindings.Add("Text", dc, col, true, DataSourceUpdateMode.OnValidation);
+				if (tipo != typeof(string)) b.Parse += (s, e) => e.Value = Convert.ChangeType(CLN__STD.NTSCDec(e.Value), tipo);
+			}
+		}
+
+		/// <summary>No user rules are set here: the control is shown and enabled.</summary>
+		public void GctlSetVisEnab(Control c, bool bSoloVisibile) { c.Visible = true; c.Enabled = true; }
+		public void GctlSetVisible(Control c) { c.Visible = true; }
+		public void GctlSetRoules() { }
+		public void GctlApplicaDefaultValue(bool bNuovo) { }
+
+		/// <summary>Validates the control being edited.</summary>
+		public void ValidaLastControl() { Validate(); }
+
+		public Control NTSFindControlForZoom()
+		{
+			Control c = ActiveControl;
+			while (c is ContainerControl cc && cc.ActiveControl != null) c = cc.ActiveControl;
+			return c is NTSTextBox t && t.NTSTabella != 0 ? c : null;
+		}
+
+		/// <summary>Zoom on the focused field: a list of its table to pick a code from.</summary>
+		public void NTSCallStandardZoom()
+		{
+			var t = (NTSTextBox)NTSFindControlForZoom();
+			if (t == null) return;
+			string tab = t.NTSTabella == 303 ? "TABVARI" : t.NTSTabella == 218 ? "TABPDON" : "";
+			if (tab == "") return;
+			string cod = t.Text;
+			if (NTSCallStandardZoom(tab, ref cod)) t.Text = cod;
+		}
+
+		/// <summary>Lists the rows of the table for the company; true with the code of the row picked.</summary>
+		public bool NTSCallStandardZoom(string strTabella, ref string strCodice)
+		{
+			DataTable dtt = null;
+			string s = "";
+			oMenu.ValCodiceDb("1", DittaCorrente, strTabella, "S", ref s, ref dtt, "", "", "");
+			using (var f = new Form { Text = "Zoom " + strTabella, Name = "ZOOM", Width = 520, Height = 360, StartPosition = FormStartPosition.CenterParent })
+			{
+				var g = new DataGridView { Dock = DockStyle.Fill, DataSource = dtt, ReadOnly = true, AllowUserToAddRows = false, SelectionMode = DataGridViewSelectionMode.FullRowSelect };
+				var ok = new Button { Text = "&Ok", Dock = DockStyle.Bottom, DialogResult = DialogResult.OK };
+				g.CellDoubleClick += (o, e) => f.DialogResult = DialogResult.OK;
+				f.Controls.Add(g);
+				f.Controls.Add(ok);
+				f.AcceptButton = ok;
+				if (f.ShowDialog(this) != DialogResult.OK || g.CurrentRow == null) return false;
+				strCodice = CLN__STD.NTSCStr(((DataRowView)g.CurrentRow.DataBoundItem).Row[dtt.Columns.Cast<DataColumn>().First(k => k.ColumnName != "codditt").ColumnName]);
+				return true;
+			}
+		}
+
+		/// <summary>Shows what the entity reports.</summary>
+		public virtual void GestisciEventiEntity(object sender, NTSEventArgs e)
+		{
+			if (e.TipoEvento == CLN__STD.ThMsg_INFO) oApp.MsgBoxInfo(e.Message); else oApp.MsgBoxErr(e.Message);
+		}
+	}
+}
