@@ -55,6 +55,7 @@ namespace SytaVan
 				if (ans == DialogResult.No)
 				{
 					foreach (DataSet ds in new[] { dsArtv, dsVar1, dsVar2, dsVar3, dsArtico }) ds.RejectChanges();
+					dcArtv.ResetBindings(false);
 					oCleArtv.bHasChanges = false;
 					return true;
 				}

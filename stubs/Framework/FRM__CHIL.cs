@@ -98,15 +98,21 @@ namespace SytaVan
 		public void GctlSetRoules() { }
 		public void GctlApplicaDefaultValue(bool bNuovo) { }
 
-		/// <summary>Validates the control being edited.</summary>
-		public void ValidaLastControl() { Validate(); }
+		/// <summary>Writes the value of the control being edited to its data.</summary>
+		public void ValidaLastControl()
+		{
+			Control c = ControlloAttivo();
+			if (c != null) foreach (Binding b in c.DataBindings) b.WriteValue();
+		}
 
-		public Control NTSFindControlForZoom()
+		Control ControlloAttivo()
 		{
 			Control c = ActiveControl;
 			while (c is ContainerControl cc && cc.ActiveControl != null) c = cc.ActiveControl;
-			return c is NTSTextBox t && t.NTSTabella != 0 ? c : null;
+			return c;
 		}
+
+		public Control NTSFindControlForZoom() { return ControlloAttivo() is NTSTextBox t && t.NTSTabella != 0 ? t : null; }
 
 		/// <summary>Zoom on the focused field: a list of its table to pick a code from.</summary>
 		public void NTSCallStandardZoom()
