@@ -44,6 +44,18 @@ namespace SytaVan
 		protected override void OnActivated(EventArgs e)
 		{
 			base.OnActivated(e);
+			PrimaAttivazione(e);
+		}
+
+		/// <summary>Shown counts as the first activation too, where no window manager activates the window.</summary>
+		protected override void OnShown(EventArgs e)
+		{
+			base.OnShown(e);
+			PrimaAttivazione(e);
+		}
+
+		void PrimaAttivazione(EventArgs e)
+		{
 			if (bAttivata) return;
 			bAttivata = true;
 			ActivatedFirst?.Invoke(this, e);
