@@ -207,7 +207,16 @@ namespace DevExpress.XtraGrid.Columns
 		{
 			nuova.Name = Colonna.Name; nuova.DataPropertyName = fieldName; nuova.HeaderText = caption; nuova.Visible = visible; nuova.ReadOnly = Colonna.ReadOnly;
 			DataGridView g = Colonna.DataGridView;
-			if (g != null) { int i = Colonna.Index; g.Columns.RemoveAt(i); g.Columns.Insert(i, nuova); }
+			if (g != null)
+			{
+				// without rows while the columns change, so that no row keeps the cells of the old ones
+				bool bNuove = g.AllowUserToAddRows;
+				g.AllowUserToAddRows = false;
+				int i = Colonna.Index;
+				g.Columns.RemoveAt(i);
+				g.Columns.Insert(i, nuova);
+				g.AllowUserToAddRows = bNuove;
+			}
 			Colonna = nuova;
 		}
 	}

@@ -4,6 +4,7 @@ using System;
 using System.ComponentModel;
 using System.Data;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
@@ -158,9 +159,25 @@ namespace SytaVan
 	public class NTSBarMenuItem : BarButtonItem { public string GlyphPath { get; set; } = ""; }
 	public class NTSBarSubItem : BarSubItem { public string GlyphPath { get; set; } = ""; }
 
+	/// <summary>
+	/// Grid; new rows are added by its view (Enter or Down on the last row, or entering an empty
+	/// grid), not by the grid's own new-row line.
+	/// </summary>
 	public class NTSGrid : GridControl
 	{
-		public NTSGrid() { DataError += (s, e) => e.ThrowException = false; }
+		public NTSGrid() { AllowUserToAddRows = false; DataError += (s, e) => e.ThrowException = false; }
+
+		bool NuovaRiga(Keys k)
+		{
+			return (k == Keys.Enter || k == Keys.Down) && CurrentCell != null && CurrentCell.RowIndex == Rows.Count - 1 && ((NTSGridView)MainView).NuovaRiga();
+		}
+		protected override bool ProcessDialogKey(Keys k) { return NuovaRiga(k & Keys.KeyCode) || base.ProcessDialogKey(k); }
+		protected override bool ProcessDataGridViewKey(KeyEventArgs e) { return NuovaRiga(e.KeyCode) || base.ProcessDataGridViewKey(e); }
+		protected override void OnEnter(EventArgs e)
+		{
+			base.OnEnter(e);
+			if (Rows.Count == 0) ((NTSGridView)MainView).NuovaRiga();
+		}
 	}
 
 	/// <summary>Grid view: the focused data row, its change and a check before a row is written.</summary>
@@ -169,7 +186,18 @@ namespace SytaVan
 		int nRiga = -1;
 		public event FocusedRowChangedEventHandler NTSFocusedRowChanged;
 		public event RowAllowEventHandler NTSBeforeRowUpdate;
-		public bool NTSAllowInsert { get { return GridControl == null || GridControl.AllowUserToAddRows; } set { GridControl.AllowUserToAddRows = value; } }
+		public bool NTSAllowInsert { get; set; } = true;
+
+		/// <summary>Adds an empty row to the data and moves to it, once the focused row is written.</summary>
+		public bool NuovaRiga()
+		{
+			DataTable dtt = ((GridControl.DataSource as BindingSource)?.List as DataView)?.Table;
+			if (!NTSAllowInsert || dtt == null || !GridControl.Enabled || !UpdateCurrentRow()) return false;
+			dtt.Rows.Add(dtt.NewRow());
+			var col = GridControl.Columns.Cast<DataGridViewColumn>().FirstOrDefault(c => c.Visible && !c.ReadOnly && !(c is DataGridViewCheckBoxColumn));
+			if (col != null) GridControl.CurrentCell = GridControl.Rows[GridControl.Rows.Count - 1].Cells[col.Index];
+			return true;
+		}
 
 		protected override void Collega(GridControl g)
 		{
@@ -184,9 +212,15 @@ namespace SytaVan
 
 		bool RigaModificata(int i)
 		{
-			if (i < 0 || i >= GridControl.Rows.Count) return false;
+			if (i < 0 || i >= GridControl.Rows.Count || GridControl.Rows[i].IsNewRow) return false;
 			var drv = GridControl.Rows[i].DataBoundItem as DataRowView;
-			return drv != null && (drv.IsNew || drv.IsEdit || GridControl.IsCurrentRowDirty);
+			return drv != null && !Intatta(drv.Row) && (drv.IsNew || drv.IsEdit || GridControl.IsCurrentRowDirty || drv.Row.RowState == DataRowState.Added || drv.Row.RowState == DataRowState.Modified);
+		}
+
+		/// <summary>A new row still as it was added.</summary>
+		static bool Intatta(DataRow r)
+		{
+			return r.RowState == DataRowState.Added && r.Table.Columns.Cast<DataColumn>().All(c => Equals(r[c], c.DefaultValue));
 		}
 
 		bool PrimaDiScrivere(int i)
@@ -202,6 +236,7 @@ namespace SytaVan
 		public DataRow NTSGetCurrentDataRow()
 		{
 			if (GridControl == null) return null;
+			if (GridControl.CurrentRow != null && GridControl.CurrentRow.IsNewRow) return null;
 			object o = GridControl.CurrentRow?.DataBoundItem;
 			if (o == null && GridControl.DataSource is BindingSource bs && bs.Count > 0 && GridControl.CurrentRow == null) o = bs.Current;
 			return (o as DataRowView)?.Row;
@@ -212,6 +247,10 @@ namespace SytaVan
 		{
 			if (GridControl == null || GridControl.CurrentCell == null) return true;
 			GridControl.EndEdit();
+			// a new row left as it was added is dropped
+			DataTable dtt = ((GridControl.DataSource as BindingSource)?.List as DataView)?.Table;
+			foreach (DataRow r in dtt.Select("", "", DataViewRowState.Added)) if (Intatta(r)) r.Delete();
+			if (GridControl.CurrentCell == null) return true;
 			int i = GridControl.CurrentCell.RowIndex;
 			if (RigaModificata(i) && !PrimaDiScrivere(i)) return false;
 			(GridControl.DataSource as BindingSource)?.EndEdit();
