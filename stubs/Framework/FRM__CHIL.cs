@@ -44,6 +44,18 @@ namespace SytaVan
 		protected override void OnActivated(EventArgs e)
 		{
 			base.OnActivated(e);
+			PrimaAttivazione(e);
+		}
+
+		/// <summary>A display without a window manager never activates the window: the first showing counts as its activation.</summary>
+		protected override void OnShown(EventArgs e)
+		{
+			base.OnShown(e);
+			PrimaAttivazione(e);
+		}
+
+		void PrimaAttivazione(EventArgs e)
+		{
 			if (bAttivata) return;
 			bAttivata = true;
 			ActivatedFirst?.Invoke(this, e);
