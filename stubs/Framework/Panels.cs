@@ -42,7 +42,7 @@ namespace SytaVan
 		public NTSRadioButton opValEur = new NTSRadioButton { Text = "Euro", Checked = true }, opValValuta = new NTSRadioButton { Text = "Valuta" };
 		public NTSTextBoxNum edCodvalu = new NTSTextBoxNum { Text = "0", Width = 40 };
 		public NTSTextBoxStr edDtval = new NTSTextBoxStr { Text = DateTime.Today.ToShortDateString(), Width = 80 };
-		public NTSGrid grList = new NTSGrid { Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false };
+		public NTSGrid grList = new NTSGrid { Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AutoGenerateColumns = true };
 		public NTSGridView grvList = new NTSGridView();
 		public string LcTipo = " ", LcCodart = "", LcCodartRoot = "";
 		public int LcConto;
