@@ -71,6 +71,15 @@ namespace SytaVan.Tests
 			foreach (var c in new[] { "A", "B", "C" }) Sql("INSERT INTO ARTVAR (codditt, av_codroot, av_livello, av_codvar, av_descr) VALUES ('DEMO', @p0, 2, @p1, @p2)", root, c, "Colore " + c);
 		}
 
+		/// <summary>Shows the generated-articles tab and focuses row n of its grid, as a click would.</summary>
+		public void Riga(int n)
+		{
+			Frm.tsArtv.SelectedTabPageIndex = 1;
+			Application.DoEvents();
+			Frm.grArtico.CurrentCell = Frm.grArtico.Rows[n].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+			Application.DoEvents();
+		}
+
 		/// <summary>Runs azione on the modal dialog of type T as soon as it shows.</summary>
 		public static void AlDialogo<T>(Action<T> azione) where T : Form
 		{
