@@ -148,6 +148,7 @@ namespace SytaVan
 				var g = new DataGridView { Dock = DockStyle.Fill, DataSource = dtt, ReadOnly = true, AllowUserToAddRows = false, SelectionMode = DataGridViewSelectionMode.FullRowSelect };
 				var ok = new Button { Text = "&Ok", Dock = DockStyle.Bottom, DialogResult = DialogResult.OK };
 				g.CellDoubleClick += (o, e) => f.DialogResult = DialogResult.OK;
+				g.KeyDown += (o, e) => { if (e.KeyCode == Keys.Enter) f.DialogResult = DialogResult.OK; };
 				f.Controls.Add(g);
 				f.Controls.Add(ok);
 				f.AcceptButton = ok;
