@@ -1,0 +1,248 @@
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using SytaVan;
+using Xunit;
+
+namespace SytaVan.Tests
+{
+	/// <summary>Level grids, generation of the articles, their edit and delete (J7-J12) on the root MAGLIA of Prova.Radice.</summary>
+	public class VariantiTest
+	{
+		static Prova Apri(System.Action<Prova> dati = null) { return new Prova(param: "APRI;MAGLIA;", primaDiAprire: p => { p.Radice(); dati?.Invoke(p); }); }
+
+		/// <summary>The 6 articles of the root, as Esplodi would have made them.</summary>
+		static void Generati(Prova p)
+		{
+			foreach (var c in new[] { "01A", "01B", "01C", "02A", "02B", "02C" })
+				p.Sql("INSERT INTO ARTICO (codditt, ar_codart, ar_descr, ar_unmis) VALUES ('DEMO', @p0, @p1, 'PZ')", "MAGLIA" + c, "Maglia " + c);
+		}
+
+		/// <summary>
+		/// Puts a value in a cell of the grid, the current cell moved to its row first (riga -1: the new row at
+		/// the bottom). A new row is closed by the handler under test: leaving it otherwise breaks under Mono.
+		/// </summary>
+		static void Scrivi(NTSGrid g, int riga, string col, object val)
+		{
+			if (riga < 0) riga = g.NewRowIndex;
+			if (g.CurrentCell?.RowIndex != riga) g.CurrentCell = g.Rows[riga].Cells[col];
+			Application.DoEvents();
+			g.Rows[riga].Cells[col].Value = val;
+		}
+
+		static void Fuoco(Control c) { c.Focus(); Application.DoEvents(); }
+
+		static string[] Articoli(Prova p)
+		{
+			return p.Righe("SELECT ar_codart FROM ARTICO WHERE ar_codart LIKE 'MAGLIA_%' ORDER BY ar_codart").Rows.Cast<DataRow>().Select(r => (string)r[0]).ToArray();
+		}
+
+		static int Conta(Prova p, string sql, params object[] v) { return p.Righe(sql, v).Rows.Count; }
+
+		[Fact]
+		public void J7_CodiceDigitatoInGrigliaSalvatoInArtvarEBloccatoDopoIlSalvataggio()
+		{
+			using (var p = Apri())
+			{
+				Scrivi(p.Frm.grVar1, -1, "xx_codvar1", "03");
+				Assert.True(p.Frm.xx_codvar1.Enabled);
+				Scrivi(p.Frm.grVar1, p.Frm.grVar1.CurrentCell.RowIndex, "xx_descr1", "Taglia 03");
+				Assert.True(p.Frm.Var1Salva());
+				var r = p.Righe("SELECT av_descr FROM ARTVAR WHERE av_livello = 1 AND av_codvar = '03'");
+				Assert.Equal("Taglia 03", r.Rows[0][0]);
+				Scrivi(p.Frm.grVar1, 0, "xx_descr1", "Taglia 01 bis");
+				Assert.False(p.Frm.xx_codvar1.Enabled);
+				Assert.True(p.Frm.Var1Salva());
+				Assert.Equal(1, Conta(p, "SELECT * FROM ARTVAR WHERE av_livello = 1 AND av_codvar = '01' AND av_descr = 'Taglia 01 bis'"));
+				Assert.Empty(p.App.Messaggi);
+			}
+		}
+
+		[Fact]
+		public void J7_CodiceDiLunghezzaErrataDuplicatoOVuotoRifiutato()
+		{
+			using (var p = Apri())
+			{
+				var g = p.Frm.grVar1;
+				Scrivi(g, -1, "xx_codvar1", "3");
+				Assert.False(p.Frm.Var1Salva());
+				g.CurrentCell.Value = "003";
+				Assert.False(p.Frm.Var1Salva());
+				g.CurrentCell.Value = "01";
+				Assert.False(p.Frm.Var1Salva());
+				g.CurrentCell.Value = "";
+				Assert.False(p.Frm.Var1Salva());
+				Assert.Equal(new[] { "Il codice variante 3 deve essere lungo 2 caratteri.", "Il codice variante 003 deve essere lungo 2 caratteri.",
+					"Codice variante 01 già presente al livello 1.", "Inserire il codice della variante al livello 1." }, p.App.Messaggi);
+				Assert.Equal(2, Conta(p, "SELECT * FROM ARTVAR WHERE av_livello = 1"));
+			}
+		}
+
+		[Fact]
+		public void J8_EsplodiCreaTutteLeCombinazioniDalModelloEMostraLAnalitico()
+		{
+			using (var p = Apri(q => q.Sql("UPDATE ARTICO SET ar_codiva = 22, ar_note = 'cotone' WHERE ar_codart = 'MAGLIA'")))
+			{
+				Fuoco(p.Frm.edAr_descr);
+				p.Frm.edAr_descr.Text = "Polo";
+				Fuoco(p.Frm.cmdEsplodi);
+				p.Frm.cmdEsplodi_Click(null, null);
+				Assert.Equal(new[] { "MAGLIA01A", "MAGLIA01B", "MAGLIA01C", "MAGLIA02A", "MAGLIA02B", "MAGLIA02C" }, Articoli(p));
+				var a = p.Righe("SELECT ar_descr, ar_unmis, ar_codiva, ar_note FROM ARTICO WHERE ar_codart = 'MAGLIA02B'").Rows[0];
+				Assert.Equal(new object[] { "Polo Taglia 02 Colore B", "PZ", 22L, "cotone" }, a.ItemArray);
+				Assert.Equal(1, p.Frm.tsArtv.SelectedTabPageIndex);
+				Assert.Equal(6, p.Frm.dcArtico.Count);
+				var r = ((DataRowView)p.Frm.dcArtico[4]).Row;
+				Assert.Equal(new[] { "MAGLIA02B", "02", "B" }, new[] { r["ar_codart"], r["ar_codvar1"], r["ar_codvar2"] });
+			}
+		}
+
+		[Fact]
+		public void J8_EsplodiRipetutoNonAggiungeNullaTroncaA40ESenzaConfermaNonGenera()
+		{
+			using (var p = Apri())
+			{
+				p.App.Risposte.Enqueue(DialogResult.No);
+				p.Frm.cmdEsplodi_Click(null, null);
+				Assert.Empty(Articoli(p));
+				Scrivi(p.Frm.grVar2, 2, "xx_descr2", "Colore C di una tinta molto lunga da tagliare");
+				p.Frm.cmdEsplodi_Click(null, null);
+				Assert.Equal("Maglia Taglia 01 Colore C di una tinta m", p.Righe("SELECT ar_descr FROM ARTICO WHERE ar_codart = 'MAGLIA01C'").Rows[0][0]);
+				p.Sql("UPDATE ARTICO SET ar_descr = 'cambiata' WHERE ar_codart = 'MAGLIA01A'");
+				p.Frm.cmdEsplodi_Click(null, null);
+				Assert.Equal(6, Articoli(p).Length);
+				Assert.Equal("cambiata", p.Righe("SELECT ar_descr FROM ARTICO WHERE ar_codart = 'MAGLIA01A'").Rows[0][0]);
+				Assert.All(p.App.Messaggi, m => Assert.Equal("Confermi la generazione di tutte le varianti?", m));
+			}
+		}
+
+		[Fact]
+		public void J9_EspSelGeneraSoloLeVariantiSelezionate()
+		{
+			using (var p = Apri())
+			{
+				Scrivi(p.Frm.grVar1, 1, "xx_seleziona1", "S");
+				Scrivi(p.Frm.grVar2, 0, "xx_seleziona2", "S");
+				Scrivi(p.Frm.grVar2, 2, "xx_seleziona2", "S");
+				p.Frm.cmdEspSel_Click(null, null);
+				Assert.Equal(new[] { "MAGLIA02A", "MAGLIA02C" }, Articoli(p));
+				Assert.Equal(2, p.Frm.dcArtico.Count);
+				Assert.Empty(p.App.Messaggi);
+			}
+		}
+
+		[Fact]
+		public void J9_EspSelConUnLivelloSenzaSelezioneNonGenera()
+		{
+			using (var p = Apri())
+			{
+				Scrivi(p.Frm.grVar1, 0, "xx_seleziona1", "S");
+				p.Frm.cmdEspSel_Click(null, null);
+				Assert.Empty(Articoli(p));
+				Assert.Equal(new[] { "Selezionare almeno una variante al livello 2." }, p.App.Messaggi);
+			}
+		}
+
+		[Fact]
+		public void J10_AggiungiDallaRigaDelPrimoLivelloCreaLeSueCombinazioni()
+		{
+			using (var p = Apri())
+			{
+				Fuoco(p.Frm.grVar1);
+				p.Frm.grVar1.CurrentCell = p.Frm.grVar1.Rows[1].Cells["xx_codvar1"];
+				p.Frm.cmdAggiungi_Click(null, null);
+				Assert.Equal(new[] { "MAGLIA02A", "MAGLIA02B", "MAGLIA02C" }, Articoli(p));
+				Assert.Equal(1, p.Frm.tsArtv.SelectedTabPageIndex);
+				Assert.Empty(p.App.Messaggi);
+			}
+		}
+
+		[Fact]
+		public void J10_AggiungiSenzaUnaGrigliaDiLivelloRifiutato()
+		{
+			using (var p = Apri())
+			{
+				p.Frm.cmdAggiungi_Click(null, null);
+				Fuoco(p.Frm.grVar1);
+				Fuoco(p.Frm.edAr_descr);
+				p.Frm.cmdAggiungi_Click(null, null);
+				Assert.Empty(Articoli(p));
+				Assert.Equal(Enumerable.Repeat("Posizionarsi su una riga al primo o secondo livello.", 2), p.App.Messaggi);
+			}
+		}
+
+		[Fact]
+		public void J11_ModificaDellArticoloGeneratoSalvata()
+		{
+			using (var p = Apri(Generati))
+			{
+				p.Frm.tsArtv.SelectedTabPageIndex = 1;
+				Assert.Equal("01", ((DataRowView)p.Frm.dcArtico[0])["ar_codvar1"]);
+				Scrivi(p.Frm.grArtico, 1, "ar_descr", "Maglia blu");
+				Scrivi(p.Frm.grArtico, 1, "ar_minord", "5");
+				Assert.True(p.Frm.Salva());
+				var a = p.Righe("SELECT ar_descr, ar_minord FROM ARTICO WHERE ar_codart = 'MAGLIA01B'").Rows[0];
+				Assert.Equal(new object[] { "Maglia blu", 5m }, a.ItemArray);
+			}
+		}
+
+		[Fact]
+		public void J11_DescrizioneVuotaDellArticoloRifiutata()
+		{
+			using (var p = Apri(Generati))
+			{
+				p.Frm.tsArtv.SelectedTabPageIndex = 1;
+				Scrivi(p.Frm.grArtico, 0, "ar_descr", "");
+				Assert.False(p.Frm.Salva());
+				Assert.Equal(new[] { "Descrizione articolo obbligatoria." }, p.App.Messaggi);
+				Assert.Equal("Maglia 01A", p.Righe("SELECT ar_descr FROM ARTICO WHERE ar_codart = 'MAGLIA01A'").Rows[0][0]);
+			}
+		}
+
+		[Fact]
+		public void J12_CancellaCodiceDelPrimoLivelloConISuoiArticoli()
+		{
+			using (var p = Apri(q => { Generati(q); q.Sql("INSERT INTO ARTACCE (codditt, ac_codart, ac_codacce) VALUES ('DEMO', 'MAGLIA01B', 'BOTTONE')"); }))
+			{
+				Fuoco(p.Frm.grVar1);
+				p.Frm.tlbRecordCancella_ItemClick(null, null);
+				Assert.Equal(0, Conta(p, "SELECT * FROM ARTVAR WHERE av_livello = 1 AND av_codvar = '01'"));
+				Assert.Equal(new[] { "MAGLIA02A", "MAGLIA02B", "MAGLIA02C" }, Articoli(p));
+				Assert.Equal(0, Conta(p, "SELECT * FROM ARTACCE"));
+				Assert.Equal(3, p.Frm.dcArtico.Count);
+			}
+		}
+
+		[Fact]
+		public void J12_CancellazioneRifiutataConProgressivi()
+		{
+			using (var p = Apri(q => { Generati(q); q.Sql("INSERT INTO ARTPRO (codditt, ap_codart, ap_anno) VALUES ('DEMO', 'MAGLIA01A', 2024)"); }))
+			{
+				Fuoco(p.Frm.grVar1);
+				p.Frm.tlbRecordCancella_ItemClick(null, null);
+				p.Frm.tsArtv.SelectedTabPageIndex = 1;
+				Fuoco(p.Frm.grArtico);
+				p.Frm.tlbRecordCancella_ItemClick(null, null);
+				Assert.Equal(6, Articoli(p).Length);
+				Assert.Equal(2, Conta(p, "SELECT * FROM ARTVAR WHERE av_livello = 1"));
+				Assert.Equal(new[] { "Impossibile cancellare la variante 01: esistono progressivi per gli articoli collegati.",
+					"Impossibile cancellare l'articolo MAGLIA01A: esistono progressivi." }, p.App.Messaggi);
+			}
+		}
+
+		[Fact]
+		public void J12_CancellaArticoloConISuoiAccessori()
+		{
+			using (var p = Apri(q => { Generati(q); foreach (var c in new[] { "MAGLIA02A", "MAGLIA02A", "MAGLIA02B" }) q.Sql("INSERT INTO ARTACCE (codditt, ac_codart) VALUES ('DEMO', @p0)", c); }))
+			{
+				p.Frm.tsArtv.SelectedTabPageIndex = 1;
+				Fuoco(p.Frm.grArtico);
+				p.Frm.grArtico.CurrentCell = p.Frm.grArtico.Rows[3].Cells["ar_descr"];
+				p.Frm.tlbRecordCancella_ItemClick(null, null);
+				Assert.Equal(new[] { "MAGLIA01A", "MAGLIA01B", "MAGLIA01C", "MAGLIA02B", "MAGLIA02C" }, Articoli(p));
+				Assert.Equal(new[] { "MAGLIA02B" }, p.Righe("SELECT ac_codart FROM ARTACCE").Rows.Cast<DataRow>().Select(r => r[0]));
+				Assert.Equal(5, p.Frm.dcArtico.Count);
+			}
+		}
+	}
+}
