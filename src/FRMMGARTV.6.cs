@@ -436,8 +436,8 @@ namespace SytaVan
 					case 0:
 						{
 							// With one level, only the level-1 grid is accepted, so focus on any
-							// other control, or on none yet, is refused.
-							if (!grVar1.Equals(NTSLastControlFocussed))
+							// other control is refused.
+							if (!NTSLastControlFocussed.Equals(grVar1))
 							{
 								oApp.MsgBoxErr(oApp.Tr(ref oThis, 128623395155425751L, "Posizionarsi su una riga al primo livello."));
 								return;
@@ -465,7 +465,7 @@ namespace SytaVan
 							}
 							// The | operator evaluates every Equals call, which has no side
 							// effects here. The result is the same as with ||.
-							if (!(grVar1.Equals(NTSLastControlFocussed) | grVar2.Equals(NTSLastControlFocussed)))
+							if (!(NTSLastControlFocussed.Equals(grVar1) | NTSLastControlFocussed.Equals(grVar2)))
 							{
 								oApp.MsgBoxErr(oApp.Tr(ref oThis, 128623395119922951L, "Posizionarsi su una riga al primo o secondo livello."));
 								return;
@@ -525,7 +525,7 @@ namespace SytaVan
 								oApp.MsgBoxErr(oApp.Tr(ref oThis, 128593773003468406L, "Inserire almeno una riga al terzo livello."));
 								return;
 							}
-							if (!(grVar1.Equals(NTSLastControlFocussed) | grVar2.Equals(NTSLastControlFocussed) | grVar3.Equals(NTSLastControlFocussed)))
+							if (!(NTSLastControlFocussed.Equals(grVar1) | NTSLastControlFocussed.Equals(grVar2) | NTSLastControlFocussed.Equals(grVar3)))
 							{
 								oApp.MsgBoxErr(oApp.Tr(ref oThis, 128623395513112551L, "Posizionarsi su una riga al primo o secondo o terzo livello."));
 								return;

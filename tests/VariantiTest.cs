@@ -18,13 +18,10 @@ namespace SytaVan.Tests
 				p.Sql("INSERT INTO ARTICO (codditt, ar_codart, ar_descr, ar_unmis) VALUES ('DEMO', @p0, @p1, 'PZ')", "MAGLIA" + c, "Maglia " + c);
 		}
 
-		/// <summary>
-		/// Puts a value in a cell of the grid, the current cell moved to its row first (riga -1: the new row at
-		/// the bottom). A new row is closed by the handler under test: leaving it otherwise breaks under Mono.
-		/// </summary>
+		/// <summary>Puts a value in a cell of the grid, the current cell moved to its row first (riga -1: a new row, as Enter on the last row adds).</summary>
 		static void Scrivi(NTSGrid g, int riga, string col, object val)
 		{
-			if (riga < 0) riga = g.NewRowIndex;
+			if (riga < 0 && ((NTSGridView)g.MainView).NuovaRiga()) riga = g.Rows.Count - 1;
 			if (g.CurrentCell?.RowIndex != riga) g.CurrentCell = g.Rows[riga].Cells[col];
 			Application.DoEvents();
 			g.Rows[riga].Cells[col].Value = val;
@@ -66,11 +63,11 @@ namespace SytaVan.Tests
 				var g = p.Frm.grVar1;
 				Scrivi(g, -1, "xx_codvar1", "3");
 				Assert.False(p.Frm.Var1Salva());
-				g.CurrentCell.Value = "003";
+				Scrivi(g, g.CurrentCell.RowIndex, "xx_codvar1", "003");
 				Assert.False(p.Frm.Var1Salva());
-				g.CurrentCell.Value = "01";
+				Scrivi(g, g.CurrentCell.RowIndex, "xx_codvar1", "01");
 				Assert.False(p.Frm.Var1Salva());
-				g.CurrentCell.Value = "";
+				Scrivi(g, g.CurrentCell.RowIndex, "xx_codvar1", "");
 				Assert.False(p.Frm.Var1Salva());
 				Assert.Equal(new[] { "Il codice variante 3 deve essere lungo 2 caratteri.", "Il codice variante 003 deve essere lungo 2 caratteri.",
 					"Codice variante 01 già presente al livello 1.", "Inserire il codice della variante al livello 1." }, p.App.Messaggi);

@@ -27,6 +27,8 @@ namespace SytaVan
 
 		protected override void OnLoad(EventArgs e)
 		{
+			// until a field or grid has focus, the last focused control is the window itself
+			NTSLastControlFocussed = this;
 			SeguiFocus(this);
 			base.OnLoad(e);
 		}
