@@ -79,8 +79,10 @@ namespace SytaVan.Tests
 				d.edCodvari1_Validated(null, null);
 				Assert.Contains("NESSUNA", p.App.Messaggi.Last());
 				Assert.Equal("", d.edCodvari1.Text);
-				d.edCodvari1.Text = "TAGLIE";
-				d.edCodvari1_Validated(null, null);
+				d.ActiveControl = d.edCodvari1;
+				Prova.AlDialogo<Form>(z => z.DialogResult = DialogResult.OK, "ZOOM");
+				d.FRMMGNARV_KeyDown(d, new KeyEventArgs(Keys.F5));
+				Assert.Equal("TAGLIE", d.edCodvari1.Text);
 				Assert.Equal("3", d.edLungvar1.Text);
 				Assert.False(d.edLungvar1.Enabled);
 

@@ -81,12 +81,12 @@ namespace SytaVan.Tests
 		}
 
 		/// <summary>Runs azione on the modal dialog of type T as soon as it shows.</summary>
-		public static void AlDialogo<T>(Action<T> azione) where T : Form
+		public static void AlDialogo<T>(Action<T> azione, string nome = null) where T : Form
 		{
 			EventHandler h = null;
 			h = (s, e) =>
 			{
-				var d = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
+				var d = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible && (nome == null || f.Name == nome));
 				if (d == null) return;
 				Application.Idle -= h;
 				azione(d);

@@ -35,6 +35,14 @@ namespace SytaVan
 
 		protected override void OnEnter(EventArgs e) { NTSOldValue = Text; base.OnEnter(e); }
 
+		/// <summary>Validates the field as leaving it does, for a value set by a zoom.</summary>
+		public void NTSValida()
+		{
+			var e = new CancelEventArgs();
+			OnValidating(e);
+			if (!e.Cancel) OnValidated(EventArgs.Empty);
+		}
+
 		public void NTSSetParamTabe(ref CLE__MENU oMenu, string strDescr, int nTabella, bool bAllowEmpty = true)
 		{
 			NTSDescrizione = strDescr;

@@ -136,7 +136,9 @@ namespace SytaVan
 			string tab = t.NTSTabella == 303 ? "TABVARI" : t.NTSTabella == 218 ? "TABPDON" : "";
 			if (tab == "") return;
 			string cod = t.Text;
-			if (NTSCallStandardZoom(tab, ref cod)) t.Text = cod;
+			if (!NTSCallStandardZoom(tab, ref cod)) return;
+			t.Text = cod;
+			t.NTSValida();
 		}
 
 		/// <summary>Lists the rows of the table for the company; true with the code of the row picked.</summary>
