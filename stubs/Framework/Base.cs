@@ -187,8 +187,7 @@ namespace SytaVan
 		/// <summary>Creates the tables of a new database file from the script.</summary>
 		public static void CreaDatabase(string strDbFile, string strScript)
 		{
-			bool bNuovo = !File.Exists(strDbFile);
-			if (!bNuovo) return;
+			if (File.Exists(strDbFile)) return;
 			using (var conn = new SqliteConnection("Data Source=" + strDbFile))
 			{
 				conn.Open();
