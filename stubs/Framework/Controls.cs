@@ -195,11 +195,12 @@ namespace SytaVan
 		public event FocusedRowChangedEventHandler NTSFocusedRowChanged;
 		public event RowAllowEventHandler NTSBeforeRowUpdate;
 		public bool NTSAllowInsert { get; set; } = true;
+		DataTable Tabella { get { return ((GridControl.DataSource as BindingSource)?.List as DataView)?.Table; } }
 
 		/// <summary>Adds an empty row to the data and moves to it, once the focused row is written.</summary>
 		public bool NuovaRiga()
 		{
-			DataTable dtt = ((GridControl.DataSource as BindingSource)?.List as DataView)?.Table;
+			DataTable dtt = Tabella;
 			if (!NTSAllowInsert || dtt == null || !GridControl.Enabled || !UpdateCurrentRow()) return false;
 			dtt.Rows.Add(dtt.NewRow());
 			var col = GridControl.Columns.Cast<DataGridViewColumn>().FirstOrDefault(c => c.Visible && !c.ReadOnly && !(c is DataGridViewCheckBoxColumn));
@@ -220,9 +221,9 @@ namespace SytaVan
 
 		bool RigaModificata(int i)
 		{
-			if (i < 0 || i >= GridControl.Rows.Count || GridControl.Rows[i].IsNewRow) return false;
+			if (i < 0 || i >= GridControl.Rows.Count) return false;
 			var drv = GridControl.Rows[i].DataBoundItem as DataRowView;
-			return drv != null && !Intatta(drv.Row) && (drv.IsNew || drv.IsEdit || GridControl.IsCurrentRowDirty || drv.Row.RowState == DataRowState.Added || drv.Row.RowState == DataRowState.Modified);
+			return drv != null && !Intatta(drv.Row) && (drv.IsEdit || GridControl.IsCurrentRowDirty || drv.Row.RowState != DataRowState.Unchanged);
 		}
 
 		/// <summary>A new row still as it was added.</summary>
@@ -244,7 +245,6 @@ namespace SytaVan
 		public DataRow NTSGetCurrentDataRow()
 		{
 			if (GridControl == null) return null;
-			if (GridControl.CurrentRow != null && GridControl.CurrentRow.IsNewRow) return null;
 			object o = GridControl.CurrentRow?.DataBoundItem;
 			if (o == null && GridControl.DataSource is BindingSource bs && bs.Count > 0 && GridControl.CurrentRow == null) o = bs.Current;
 			return (o as DataRowView)?.Row;
@@ -256,8 +256,7 @@ namespace SytaVan
 			if (GridControl == null || GridControl.CurrentCell == null) return true;
 			GridControl.EndEdit();
 			// a new row left as it was added is dropped
-			DataTable dtt = ((GridControl.DataSource as BindingSource)?.List as DataView)?.Table;
-			foreach (DataRow r in dtt.Select("", "", DataViewRowState.Added)) if (Intatta(r)) r.Delete();
+			foreach (DataRow r in Tabella.Select("", "", DataViewRowState.Added)) if (Intatta(r)) r.Delete();
 			if (GridControl.CurrentCell == null) return true;
 			int i = GridControl.CurrentCell.RowIndex;
 			if (RigaModificata(i) && !PrimaDiScrivere(i)) return false;
