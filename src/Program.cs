@@ -26,7 +26,7 @@ namespace SytaVan
 		{
 			CLE__APP oApp = oMenu.App;
 			oApp.Ditta = oMenu.GetSettingBus("OPZIONI", ".", ".", "Ditta", "DEMO", " ", "DEMO");
-			oApp.ServerDir = oApp.NetDir = strDir;
+			oApp.ServerDir = oApp.NetDir = strDir.TrimEnd(Path.DirectorySeparatorChar);
 			oApp.ChildImageDir = Path.Combine(strDir, "Images");
 			oApp.DbFile = Path.Combine(strDir, "SytaVan.db");
 			oApp.ErrorLogFile = Path.Combine(strDir, "SytaVan.log");
