@@ -64,7 +64,6 @@ namespace DevExpress.XtraEditors
 		public RepositoryItemTextEdit(TextBox owner) : base(owner) { }
 		public EditorButtonCollection Buttons { get; } = new EditorButtonCollection();
 		public int MaxLength { get { return ((TextBox)owner).MaxLength; } set { ((TextBox)owner).MaxLength = value; } }
-		public bool ReadOnly { get { return ((TextBox)owner).ReadOnly; } set { ((TextBox)owner).ReadOnly = value; } }
 	}
 
 	public class RepositoryItemCheckEdit : RepositoryItem
@@ -127,7 +126,6 @@ namespace DevExpress.XtraBars
 		public string Caption { get { return caption; } set { caption = value; items.ForEach(i => i.Text = value); } }
 		public bool Enabled { get { return enabled; } set { enabled = value; items.ForEach(i => i.Enabled = value); } }
 		public bool Visible { get { return visible; } set { visible = value; items.ForEach(i => i.Visible = value); } }
-		public string Hint { get; set; }
 		internal IEnumerable<ToolStripItem> Items { get { return items; } }
 		public void PerformClick() { if (enabled) ItemClick?.Invoke(this, new ItemClickEventArgs(this)); }
 		internal ToolStripItem Crea(bool bMenu)

@@ -227,7 +227,6 @@ namespace SytaVan
 		}
 
 		public static int NTSCInt(object o) { return (int)Math.Round(NTSCDec(o)); }
-		public static double NTSCDbl(object o) { return (double)NTSCDec(o); }
 		public static string NTSCStr(object o) { return o == null || o is DBNull ? "" : Convert.ToString(o); }
 
 		public static decimal NTSCDec(object o)
