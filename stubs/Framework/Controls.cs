@@ -175,6 +175,13 @@ namespace SytaVan
 	{
 		public NTSGrid() { AllowUserToAddRows = false; DataError += (s, e) => e.ThrowException = false; }
 
+		/// <summary>Leaving a row, by any way, first runs the view's check of a changed row and stays on it when refused (Mono raises no RowValidating).</summary>
+		protected override bool SetCurrentCellAddressCore(int columnIndex, int rowIndex, bool setAnchorCellAddress, bool validateCurrentCell, bool throughMouseClick)
+		{
+			if (CurrentCell != null && rowIndex >= 0 && rowIndex != CurrentCell.RowIndex && !((NTSGridView)MainView).UpdateCurrentRow()) return false;
+			return base.SetCurrentCellAddressCore(columnIndex, rowIndex, setAnchorCellAddress, validateCurrentCell, throughMouseClick);
+		}
+
 		bool NuovaRiga(Keys k)
 		{
 			return (k == Keys.Enter || k == Keys.Down) && CurrentCell != null && CurrentCell.RowIndex == Rows.Count - 1 && ((NTSGridView)MainView).NuovaRiga();
@@ -197,13 +204,18 @@ namespace SytaVan
 		public bool NTSAllowInsert { get; set; } = true;
 		DataTable Tabella { get { return ((GridControl.DataSource as BindingSource)?.List as DataView)?.Table; } }
 
-		/// <summary>Adds an empty row to the data and moves to it, once the focused row is written.</summary>
+		/// <summary>
+		/// Adds an empty row to the data and moves to its first column that is not a check box (a
+		/// column locked on a saved row is open on a new one), once the focused row is written;
+		/// true also when the focused row is refused, which has then been said.
+		/// </summary>
 		public bool NuovaRiga()
 		{
 			DataTable dtt = Tabella;
-			if (!NTSAllowInsert || dtt == null || !GridControl.Enabled || !UpdateCurrentRow()) return false;
+			if (!NTSAllowInsert || dtt == null || !GridControl.Enabled) return false;
+			if (!UpdateCurrentRow()) return true;
 			dtt.Rows.Add(dtt.NewRow());
-			var col = GridControl.Columns.Cast<DataGridViewColumn>().FirstOrDefault(c => c.Visible && !c.ReadOnly && !(c is DataGridViewCheckBoxColumn));
+			var col = GridControl.Columns.Cast<DataGridViewColumn>().FirstOrDefault(c => c.Visible && !(c is DataGridViewCheckBoxColumn));
 			if (col != null) GridControl.CurrentCell = GridControl.Rows[GridControl.Rows.Count - 1].Cells[col.Index];
 			return true;
 		}
@@ -216,7 +228,6 @@ namespace SytaVan
 				nRiga = g.CurrentCell == null ? -1 : g.CurrentCell.RowIndex;
 				if (nRiga != prec) NTSFocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(prec, nRiga));
 			};
-			g.RowValidating += (s, e) => { if (RigaModificata(e.RowIndex) && !PrimaDiScrivere(e.RowIndex)) e.Cancel = true; };
 		}
 
 		bool RigaModificata(int i)
@@ -256,10 +267,16 @@ namespace SytaVan
 			if (GridControl == null || GridControl.CurrentCell == null) return true;
 			GridControl.EndEdit();
 			// a new row left as it was added is dropped
-			foreach (DataRow r in Tabella.Select("", "", DataViewRowState.Added)) if (Intatta(r)) r.Delete();
-			if (GridControl.CurrentCell == null) return true;
+			DataRow dtr = NTSGetCurrentDataRow();
+			if (dtr != null && Intatta(dtr)) dtr.Delete();
+			if (GridControl.CurrentCell == null || dtr != null && dtr.RowState == DataRowState.Detached) return true;
 			int i = GridControl.CurrentCell.RowIndex;
-			if (RigaModificata(i) && !PrimaDiScrivere(i)) return false;
+			if (RigaModificata(i) && !PrimaDiScrivere(i))
+			{
+				// back to the grid: Mono leaves the focus on the closed cell editor
+				GridControl.Focus();
+				return false;
+			}
 			(GridControl.DataSource as BindingSource)?.EndEdit();
 			return true;
 		}
@@ -280,8 +297,18 @@ namespace SytaVan
 	{
 		public void NTSSetParamCHK(ref CLE__MENU oMenu, string strCaption, string strChecked, string strUnchecked)
 		{
-			SostituisciColonna(new DataGridViewCheckBoxColumn { TrueValue = strChecked, FalseValue = strUnchecked });
+			SostituisciColonna(new DataGridViewCheckBoxColumn { CellTemplate = new CellaCheck(), TrueValue = strChecked, FalseValue = strUnchecked });
 			Caption = strCaption;
+		}
+
+		/// <summary>Check box of a data column that holds one of two values: Mono's own cell knows only true and false.</summary>
+		class CellaCheck : DataGridViewCheckBoxCell
+		{
+			protected override object GetValue(int rowIndex) { return Equals(base.GetValue(rowIndex), TrueValue); }
+			public override object ParseFormattedValue(object formattedValue, DataGridViewCellStyle cellStyle, TypeConverter formattedValueTypeConverter, TypeConverter valueTypeConverter)
+			{
+				return Equals(formattedValue, true) ? TrueValue : FalseValue;
+			}
 		}
 
 		public void NTSSetParamSTR(ref CLE__MENU oMenu, string strCaption, int nMaxLen, bool bAllowEmpty)

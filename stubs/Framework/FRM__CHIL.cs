@@ -112,6 +112,13 @@ namespace SytaVan
 		public void GctlSetRoules() { }
 		public void GctlApplicaDefaultValue(bool bNuovo) { }
 
+		/// <summary>Closing validates the focused field only, as on Windows; Mono's closing validates every control of the window.</summary>
+		public override bool ValidateChildren()
+		{
+			(ControlloAttivo() as NTSTextBox)?.NTSValida();
+			return true;
+		}
+
 		/// <summary>Writes the value of the control being edited to its data.</summary>
 		public void ValidaLastControl()
 		{
@@ -151,13 +158,19 @@ namespace SytaVan
 			{
 				var g = new DataGridView { Dock = DockStyle.Fill, DataSource = dtt, ReadOnly = true, AllowUserToAddRows = false, SelectionMode = DataGridViewSelectionMode.FullRowSelect };
 				var ok = new Button { Text = "&Ok", Dock = DockStyle.Bottom, DialogResult = DialogResult.OK };
+				DataGridViewRow scelta = null;
 				g.CellDoubleClick += (o, e) => f.DialogResult = DialogResult.OK;
-				g.KeyDown += (o, e) => { if (e.KeyCode == Keys.Enter) f.DialogResult = DialogResult.OK; };
+				// Enter picks the row before the list's own Enter moves to the next one; Escape picks nothing
+				g.PreviewKeyDown += (o, e) =>
+				{
+					if (e.KeyCode == Keys.Enter) { scelta = g.CurrentRow; f.DialogResult = DialogResult.OK; }
+					if (e.KeyCode == Keys.Escape) f.DialogResult = DialogResult.Cancel;
+				};
 				f.Controls.Add(g);
 				f.Controls.Add(ok);
 				f.AcceptButton = ok;
-				if (f.ShowDialog(this) != DialogResult.OK || g.CurrentRow == null) return false;
-				strCodice = CLN__STD.NTSCStr(((DataRowView)g.CurrentRow.DataBoundItem).Row[dtt.Columns.Cast<DataColumn>().First(k => k.ColumnName != "codditt").ColumnName]);
+				if (f.ShowDialog(this) != DialogResult.OK || (scelta = scelta ?? g.CurrentRow) == null) return false;
+				strCodice = CLN__STD.NTSCStr(((DataRowView)scelta.DataBoundItem).Row[dtt.Columns.Cast<DataColumn>().First(k => k.ColumnName != "codditt").ColumnName]);
 				return true;
 			}
 		}
