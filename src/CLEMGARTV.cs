@@ -109,6 +109,8 @@ namespace SytaVan
 					return false;
 				}
 				DataRow co = dttCo.Rows[0];
+				// the automatic numbering belongs to the root just numbered only
+				if (root != Root) bArticoloGenerato = false;
 				strArtvCodroot = root;
 				nArtvNumliv = nNumliv = CLN__STD.NTSCInt(co["av_numliv"]);
 				nArtvLungroot = CLN__STD.NTSCInt(co["av_lungroot"]);

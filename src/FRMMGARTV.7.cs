@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using Microsoft.VisualBasic;
 using DevExpress.XtraBars;
@@ -49,7 +50,12 @@ namespace SytaVan
 				ValidaLastControl();
 				dcArtv.EndEdit();
 				if (!grvVar1.UpdateCurrentRow() || !grvVar2.UpdateCurrentRow() || !grvVar3.UpdateCurrentRow() || !grvArtico.UpdateCurrentRow()) return false;
-				if (!oCleArtv.bHasChanges) return true;
+				// chiede solo se una riga è davvero cambiata: una riga nuova lasciata vuota è già tolta, quanto generato o cancellato è già scritto
+				if (!oCleArtv.bHasChanges || !new[] { dsArtv, dsVar1, dsVar2, dsVar3, dsArtico }.Any(RigheCambiate))
+				{
+					oCleArtv.bHasChanges = false;
+					return true;
+				}
 				DialogResult ans = oApp.MsgBoxInfoYesNoCancel(oApp.Tr(ref oThis, 129600000000000001L, "Salvare le modifiche apportate all'articolo |" + oCleArtv.strArtvCodroot + "|?"));
 				if (ans == DialogResult.Cancel) return false;
 				if (ans == DialogResult.No)
@@ -59,7 +65,7 @@ namespace SytaVan
 					oCleArtv.bHasChanges = false;
 					return true;
 				}
-				if (string.IsNullOrEmpty(edAr_descr.Text))
+				if (Strings.Trim(edAr_descr.Text) == "")
 				{
 					oApp.MsgBoxErr(oApp.Tr(ref oThis, 129600000000000002L, "Descrizione articolo obbligatoria."));
 					return false;
@@ -78,6 +84,13 @@ namespace SytaVan
 				CLN__STD.GestError(ex, ref oThis, "", oApp.InfoError, oApp.ErrorLogFile, true);
 				return false;
 			}
+		}
+
+		/// <summary>Righe aggiunte, cancellate o con un valore diverso da quello letto.</summary>
+		static bool RigheCambiate(DataSet ds)
+		{
+			return ds != null && ds.Tables.Cast<DataTable>().SelectMany(t => t.Rows.Cast<DataRow>()).Any(r => r.RowState == DataRowState.Added || r.RowState == DataRowState.Deleted ||
+				r.RowState == DataRowState.Modified && r.Table.Columns.Cast<DataColumn>().Any(c => !Equals(r[c, DataRowVersion.Original], r[c])));
 		}
 
 		public virtual bool Var1Salva() { return VarSalva(1, grvVar1); }
@@ -194,7 +207,8 @@ namespace SytaVan
 		{
 			try
 			{
-				if (!oCleArtv.ArticoApri()) return;
+				// le modifiche dell'analitico si scrivono prima di rileggerlo
+				if (!grvArtico.UpdateCurrentRow() || !oCleArtv.ArticoSalva(false) || !oCleArtv.ArticoApri()) return;
 				dsArtico = oCleArtv.dsArticoShared;
 				dcArtico = new BindingSource(dsArtico, "ARTICO");
 				grArtico.DataSource = dcArtico;
@@ -321,6 +335,8 @@ namespace SytaVan
 					return;
 				}
 				dsArtv.Tables["ARTICO"].Rows[dcArtv.Position]["ar_gif" + nImmagine] = Path.GetFileName(strFile);
+				// il campo non vede la riga cambiata mentre un altro campo la tiene in modifica
+				(nImmagine == 1 ? edAr_gif1 : edAr_gif2).Text = Path.GetFileName(strFile);
 			}
 			catch (Exception ex)
 			{

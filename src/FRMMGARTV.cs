@@ -1075,15 +1075,19 @@ namespace SytaVan
 			grvArtico.NTSAllowInsert = false;
 			ar_codart.Name = "ar_codart";
 			ar_codart.FieldName = "ar_codart";
+			ar_codart.Enabled = false;
 			ar_codart.Caption = "Codice articolo";
 			ar_codvar1.Name = "ar_codvar1";
 			ar_codvar1.FieldName = "ar_codvar1";
+			ar_codvar1.Enabled = false;
 			ar_codvar1.Caption = "1°livello";
 			ar_codvar2.Name = "ar_codvar2";
 			ar_codvar2.FieldName = "ar_codvar2";
+			ar_codvar2.Enabled = false;
 			ar_codvar2.Caption = "2°livello";
 			ar_codvar3.Name = "ar_codvar3";
 			ar_codvar3.FieldName = "ar_codvar3";
+			ar_codvar3.Enabled = false;
 			ar_codvar3.Caption = "3°livello";
 			ar_descr.Name = "ar_descr";
 			ar_descr.FieldName = "ar_descr";
@@ -2933,6 +2937,7 @@ namespace SytaVan
 			edAr_codart.Location = new Point(150, 8);
 			edAr_codart.Size = new Size(150, 20);
 			edAr_codart.TabIndex = 1;
+			edAr_codart.Enabled = false;
 			// 
 			// lbAr_codalt
 			// 
