@@ -124,6 +124,13 @@ namespace SytaVan.Tests
 			{
 				string f = Path.Combine(Directory.CreateDirectory(Path.Combine(p.Dir, "Images")).FullName, "foto.gif");
 				File.WriteAllText(f, "GIF89a");
+				// a template field edited first keeps the row in edit
+				p.Frm.edAr_descr.Focus();
+				Application.DoEvents();
+				p.Frm.edAr_descr.Text = "Maglia blu";
+				p.Frm.tsArtv.SelectedTabPage = p.Frm.NtsTabPage10;
+				p.Frm.cmdArtGif1.Focus();
+				Application.DoEvents();
 				p.Frm.OpenFileDialog1 = new Scelta { File = f };
 				p.Frm.cmdArtGif1_Click(null, null);
 				Assert.Equal("foto.gif", p.Frm.edAr_gif1.Text);
@@ -132,7 +139,7 @@ namespace SytaVan.Tests
 				var c = Assert.Single(p.Menu.Chiamate);
 				Assert.Equal("SytaVan.FRMMGVGIF " + p.Dir + "\\Images\\foto.gif 1", c.Classe + " " + c.Par.strPar2 + " " + c.Par.dPar1);
 				Assert.True(p.Frm.Salva());
-				Assert.Equal("foto.gif", p.Righe("SELECT ar_gif1 FROM ARTICO WHERE ar_codart = 'MAGLIA'").Rows[0][0]);
+				Assert.Equal(new object[] { "foto.gif", "Maglia blu" }, p.Righe("SELECT ar_gif1, ar_descr FROM ARTICO WHERE ar_codart = 'MAGLIA'").Rows[0].ItemArray);
 			}
 		}
 

@@ -59,7 +59,7 @@ namespace SytaVan.Tests
 		[Fact]
 		public void J3_IlDialogoRifiutaDatiNonValidi()
 		{
-			using (var p = new Prova(primaDiAprire: x => { x.Radice(); x.Sql("INSERT INTO TABVARI (codditt, tb_codvari, tb_desvari, tb_lunvari) VALUES ('DEMO', 'TAGLIE', 'Taglie', 3)"); }))
+			using (var p = new Prova(primaDiAprire: x => { x.Radice(); x.Sql("INSERT INTO TABVARI (codditt, tb_codvari, tb_desvari, tb_lunvari) VALUES ('DEMO', 'TAGLIE', 'Taglie', 3), ('DEMO', 'TINTE', 'Tinte', 2)"); }))
 			{
 				var d = Dialogo(p);
 				Compila(d, "0", "5", "ABCDE");
@@ -80,7 +80,7 @@ namespace SytaVan.Tests
 				Assert.Contains("NESSUNA", p.App.Messaggi.Last());
 				Assert.Equal("", d.edCodvari1.Text);
 				d.ActiveControl = d.edCodvari1;
-				Prova.AlDialogo<Form>(z => z.DialogResult = DialogResult.OK, "ZOOM");
+				Prova.AlDialogo<Form>(z => Prova.Tasto(z.Controls.OfType<DataGridView>().Single(), Keys.Enter), "ZOOM");
 				d.FRMMGNARV_KeyDown(d, new KeyEventArgs(Keys.F5));
 				Assert.Equal("TAGLIE", d.edCodvari1.Text);
 				Assert.Equal("3", d.edLungvar1.Text);
@@ -104,9 +104,11 @@ namespace SytaVan.Tests
 				Compila(d, "1", "5", "XYZ");
 				d.cmdOk_Click(null, null);
 				Assert.True(d.bNarvAnnullato);
+				int n = p.App.Messaggi.Count;
 				Compila(d, "1", "5", "xy");
 				d.cmdOk_Click(null, null);
 				Assert.False(d.bNarvAnnullato);
+				Assert.Equal(n, p.App.Messaggi.Count);
 				Assert.Equal("XY001", p.Frm.oCleArtv.strArtvCodroot);
 
 				Assert.True(p.Frm.oCleArtv.ArtvCrea());
@@ -122,6 +124,12 @@ namespace SytaVan.Tests
 				Compila(d2, "1", "5", "XY");
 				d2.cmdOk_Click(null, null);
 				Assert.Equal("XY002", p.Frm.oCleArtv.strArtvCodroot);
+				Assert.True(p.Frm.oCleArtv.ArtvCrea());
+				// another root opened and generated does not store the progressive of XY002
+				p.Radice();
+				p.Frm.ApriRoot("MAGLIA");
+				p.Frm.cmdEsplodi_Click(null, null);
+				Assert.Equal(1L, p.Righe("SELECT an_progr FROM ARTVNUM WHERE an_prefisso = 'XY'").Rows[0][0]);
 			}
 		}
 
@@ -165,7 +173,12 @@ namespace SytaVan.Tests
 				Assert.Equal("Maglia lana", p.Righe("SELECT ar_descr FROM ARTICO WHERE ar_codart = 'MAGLIA'").Rows[0][0]);
 				Assert.Equal("Maglia lana", p.Frm.edAr_descr.Text);
 
-				p.Frm.edAr_descr.Text = "";
+				p.Frm.grvVar1.NuovaRiga();
+				int n = p.App.Messaggi.Count;
+				Assert.True(p.Frm.Salva());
+				Assert.Equal(n, p.App.Messaggi.Count);
+
+				p.Frm.edAr_descr.Text = "   ";
 				p.App.Risposte.Enqueue(DialogResult.Yes);
 				Assert.False(p.Frm.Salva());
 				Assert.Equal("Descrizione articolo obbligatoria.", p.App.Messaggi.Last());

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using SytaVan;
 using Xunit;
@@ -78,6 +79,14 @@ namespace SytaVan.Tests
 			Application.DoEvents();
 			Frm.grArtico.CurrentCell = Frm.grArtico.Rows[n].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
 			Application.DoEvents();
+		}
+
+		/// <summary>Presses a key on the control as the message loop hands it on: the control's own key handling first, then the window's.</summary>
+		public static void Tasto(Control c, Keys k)
+		{
+			var m = Message.Create(c.Handle, 0x100, (IntPtr)(int)k, IntPtr.Zero);
+			if (c.PreProcessControlMessage(ref m) != PreProcessControlState.MessageProcessed)
+				typeof(Control).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(c, new object[] { m });
 		}
 
 		/// <summary>Runs azione on the modal dialog of type T as soon as it shows.</summary>

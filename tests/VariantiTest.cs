@@ -1,5 +1,6 @@
 using System.Data;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using SytaVan;
 using Xunit;
@@ -27,6 +28,15 @@ namespace SytaVan.Tests
 			g.Rows[riga].Cells[col].Value = val;
 		}
 
+		/// <summary>Ticks the check box of a cell with the space bar, as a click on it does.</summary>
+		static void Spunta(NTSGrid g, int riga, string col)
+		{
+			g.CurrentCell = g.Rows[riga].Cells[col];
+			Application.DoEvents();
+			typeof(DataGridViewCell).GetMethod("OnKeyUp", BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(KeyEventArgs), typeof(int) }, null)
+				.Invoke(g.CurrentCell, new object[] { new KeyEventArgs(Keys.Space), riga });
+		}
+
 		static void Fuoco(Control c) { c.Focus(); Application.DoEvents(); }
 
 		static string[] Articoli(Prova p)
@@ -50,6 +60,8 @@ namespace SytaVan.Tests
 				Scrivi(p.Frm.grVar1, 0, "xx_descr1", "Taglia 01 bis");
 				Assert.False(p.Frm.xx_codvar1.Enabled);
 				Assert.True(p.Frm.Var1Salva());
+				p.Frm.grvVar1.NuovaRiga();
+				Assert.Equal("xx_codvar1", p.Frm.grVar1.CurrentCell.OwningColumn.Name);
 				Assert.Equal(1, Conta(p, "SELECT * FROM ARTVAR WHERE av_livello = 1 AND av_codvar = '01' AND av_descr = 'Taglia 01 bis'"));
 				Assert.Empty(p.App.Messaggi);
 			}
@@ -72,6 +84,13 @@ namespace SytaVan.Tests
 				Assert.Equal(new[] { "Il codice variante 3 deve essere lungo 2 caratteri.", "Il codice variante 003 deve essere lungo 2 caratteri.",
 					"Codice variante 01 già presente al livello 1.", "Inserire il codice della variante al livello 1." }, p.App.Messaggi);
 				Assert.Equal(2, Conta(p, "SELECT * FROM ARTVAR WHERE av_livello = 1"));
+
+				var g2 = p.Frm.grVar2;
+				Scrivi(g2, -1, "xx_codvar2", "XY");
+				g2.CurrentCell = g2.Rows[0].Cells["xx_codvar2"];
+				Prova.Tasto(g2, Keys.Enter);
+				Assert.Equal(3, g2.CurrentCell.RowIndex);
+				Assert.Equal(Enumerable.Repeat("Il codice variante XY deve essere lungo 1 caratteri.", 2), p.App.Messaggi.Skip(4));
 			}
 		}
 
@@ -109,6 +128,7 @@ namespace SytaVan.Tests
 				p.Frm.cmdEsplodi_Click(null, null);
 				Assert.Equal(6, Articoli(p).Length);
 				Assert.Equal("cambiata", p.Righe("SELECT ar_descr FROM ARTICO WHERE ar_codart = 'MAGLIA01A'").Rows[0][0]);
+				Assert.True(p.Frm.Salva());
 				Assert.All(p.App.Messaggi, m => Assert.Equal("Confermi la generazione di tutte le varianti?", m));
 			}
 		}
@@ -118,9 +138,9 @@ namespace SytaVan.Tests
 		{
 			using (var p = Apri())
 			{
-				Scrivi(p.Frm.grVar1, 1, "xx_seleziona1", "S");
-				Scrivi(p.Frm.grVar2, 0, "xx_seleziona2", "S");
-				Scrivi(p.Frm.grVar2, 2, "xx_seleziona2", "S");
+				Spunta(p.Frm.grVar1, 1, "xx_seleziona1");
+				Spunta(p.Frm.grVar2, 0, "xx_seleziona2");
+				Spunta(p.Frm.grVar2, 2, "xx_seleziona2");
 				p.Frm.cmdEspSel_Click(null, null);
 				Assert.Equal(new[] { "MAGLIA02A", "MAGLIA02C" }, Articoli(p));
 				Assert.Equal(2, p.Frm.dcArtico.Count);
@@ -133,7 +153,7 @@ namespace SytaVan.Tests
 		{
 			using (var p = Apri())
 			{
-				Scrivi(p.Frm.grVar1, 0, "xx_seleziona1", "S");
+				Spunta(p.Frm.grVar1, 0, "xx_seleziona1");
 				p.Frm.cmdEspSel_Click(null, null);
 				Assert.Empty(Articoli(p));
 				Assert.Equal(new[] { "Selezionare almeno una variante al livello 2." }, p.App.Messaggi);
@@ -177,7 +197,7 @@ namespace SytaVan.Tests
 				Assert.Equal("01", ((DataRowView)p.Frm.dcArtico[0])["ar_codvar1"]);
 				Scrivi(p.Frm.grArtico, 1, "ar_descr", "Maglia blu");
 				Scrivi(p.Frm.grArtico, 1, "ar_minord", "5");
-				Assert.True(p.Frm.Salva());
+				p.Frm.cmdEsplodi_Click(null, null);
 				var a = p.Righe("SELECT ar_descr, ar_minord FROM ARTICO WHERE ar_codart = 'MAGLIA01B'").Rows[0];
 				Assert.Equal(new object[] { "Maglia blu", 5m }, a.ItemArray);
 			}
@@ -190,8 +210,10 @@ namespace SytaVan.Tests
 			{
 				p.Frm.tsArtv.SelectedTabPageIndex = 1;
 				Scrivi(p.Frm.grArtico, 0, "ar_descr", "");
+				p.Frm.grArtico.CurrentCell = p.Frm.grArtico.Rows[1].Cells["ar_descr"];
+				Assert.Equal(0, p.Frm.grArtico.CurrentCell.RowIndex);
 				Assert.False(p.Frm.Salva());
-				Assert.Equal(new[] { "Descrizione articolo obbligatoria." }, p.App.Messaggi);
+				Assert.Equal(Enumerable.Repeat("Descrizione articolo obbligatoria.", 2), p.App.Messaggi);
 				Assert.Equal("Maglia 01A", p.Righe("SELECT ar_descr FROM ARTICO WHERE ar_codart = 'MAGLIA01A'").Rows[0][0]);
 			}
 		}
@@ -207,6 +229,8 @@ namespace SytaVan.Tests
 				Assert.Equal(new[] { "MAGLIA02A", "MAGLIA02B", "MAGLIA02C" }, Articoli(p));
 				Assert.Equal(0, Conta(p, "SELECT * FROM ARTACCE"));
 				Assert.Equal(3, p.Frm.dcArtico.Count);
+				Assert.True(p.Frm.Salva());
+				Assert.Single(p.App.Messaggi);
 			}
 		}
 
