@@ -102,6 +102,17 @@ namespace SytaVan
 			Execute("DELETE FROM ARTVAR WHERE codditt = @p0 AND av_codroot = @p1 AND av_livello = @p2 AND av_codvar = @p3", strDitta, strCodroot, nLivello, strCodvar);
 		}
 
+		/// <summary>Deletes the generated articles of the root with their ARTACCE rows, its variant codes, its structure and its template.</summary>
+		public void ArtvCancella(string strDitta, string strCodroot, int nLungtot)
+		{
+			object[] val = { strDitta, strCodroot.Length, strCodroot, nLungtot, 1, strCodroot.Length, strCodroot };
+			Execute("DELETE FROM ARTACCE WHERE codditt = @p0 AND " + Filtro("ac_codart"), val);
+			Execute("DELETE FROM ARTICO WHERE codditt = @p0 AND " + Filtro("ar_codart"), val);
+			Execute("DELETE FROM ARTVAR WHERE codditt = @p0 AND av_codroot = @p1", strDitta, strCodroot);
+			Execute("DELETE FROM ARTVCO WHERE codditt = @p0 AND av_codroot = @p1", strDitta, strCodroot);
+			Execute("DELETE FROM ARTICO WHERE codditt = @p0 AND ar_codart = @p1", strDitta, strCodroot);
+		}
+
 		public int ContaArtproVariante(string strDitta, string strCodroot, int nLungtot, int nPos, int nLung, string strCodvar)
 		{
 			return OpenRecordset("SELECT ap_codart FROM ARTPRO WHERE codditt = @p0 AND " + Filtro("ap_codart"), "ARTPRO",

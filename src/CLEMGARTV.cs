@@ -145,6 +145,33 @@ namespace SytaVan
 			catch (Exception ex) { object oThis = this; CLN__STD.GestError(ex, ref oThis, "", oApp.InfoError, oApp.ErrorLogFile, true); return false; }
 		}
 
+		/// <summary>A root whose articles have progressives is not deleted.</summary>
+		public virtual bool ArtvTestPreCancella()
+		{
+			try
+			{
+				if (oCldArtv.ContaArtproVariante(Ditta, Root, LunTot(nNumliv), 1, Root.Length, Root) > 0)
+				{
+					Errore(128900000000000118L, "Impossibile cancellare l'articolo a varianti |" + Root + "|: esistono progressivi per gli articoli collegati.");
+					return false;
+				}
+				return true;
+			}
+			catch (Exception ex) { object oThis = this; CLN__STD.GestError(ex, ref oThis, "", oApp.InfoError, oApp.ErrorLogFile, true); return false; }
+		}
+
+		/// <summary>Deletes the root with its generated articles (and their ARTACCE rows), its variant codes and its structure.</summary>
+		public virtual bool ArtvCancella()
+		{
+			try
+			{
+				oCldArtv.ArtvCancella(Ditta, Root, LunTot(nNumliv));
+				bHasChanges = false;
+				return true;
+			}
+			catch (Exception ex) { object oThis = this; CLN__STD.GestError(ex, ref oThis, "", oApp.InfoError, oApp.ErrorLogFile, true); return false; }
+		}
+
 		/// <summary>Writes the template row (every ar_ column). bDelete is not used.</summary>
 		public virtual bool Salva(bool bDelete)
 		{

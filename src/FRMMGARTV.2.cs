@@ -241,15 +241,63 @@ public partial class FRMMGARTV :FRM__CHIL
 				_tlbNuovo = value;
 				if (_tlbNuovo!=null) _tlbNuovo.ItemClick += tlbNuovo_ItemClick;
 			} }
-        public virtual NTSBarButtonItem tlbSalva {get; set;}
-        public virtual NTSBarButtonItem tlbCancella {get; set;}
-        public virtual NTSBarButtonItem tlbRipristina {get; set;}
-        public virtual NTSBarButtonItem tlbZoom {get; set;}
-        public virtual NTSBarButtonItem tlbRecordNuovo {get; set;}
-        public virtual NTSBarButtonItem tlbRecordAggiorna {get; set;}
-        public virtual NTSBarButtonItem tlbRecordRipristina {get; set;}
+        public virtual NTSBarButtonItem tlbSalva {
+			get { return _tlbSalva; }
+			set {
+				if (_tlbSalva!=null) _tlbSalva.ItemClick -= tlbSalva_ItemClick;
+				_tlbSalva = value;
+				if (_tlbSalva!=null) _tlbSalva.ItemClick += tlbSalva_ItemClick;
+			} }
+        public virtual NTSBarButtonItem tlbCancella {
+			get { return _tlbCancella; }
+			set {
+				if (_tlbCancella!=null) _tlbCancella.ItemClick -= tlbCancella_ItemClick;
+				_tlbCancella = value;
+				if (_tlbCancella!=null) _tlbCancella.ItemClick += tlbCancella_ItemClick;
+			} }
+        public virtual NTSBarButtonItem tlbRipristina {
+			get { return _tlbRipristina; }
+			set {
+				if (_tlbRipristina!=null) _tlbRipristina.ItemClick -= tlbRipristina_ItemClick;
+				_tlbRipristina = value;
+				if (_tlbRipristina!=null) _tlbRipristina.ItemClick += tlbRipristina_ItemClick;
+			} }
+        public virtual NTSBarButtonItem tlbZoom {
+			get { return _tlbZoom; }
+			set {
+				if (_tlbZoom!=null) _tlbZoom.ItemClick -= tlbZoom_ItemClick;
+				_tlbZoom = value;
+				if (_tlbZoom!=null) _tlbZoom.ItemClick += tlbZoom_ItemClick;
+			} }
+        public virtual NTSBarButtonItem tlbRecordNuovo {
+			get { return _tlbRecordNuovo; }
+			set {
+				if (_tlbRecordNuovo!=null) _tlbRecordNuovo.ItemClick -= tlbRecordNuovo_ItemClick;
+				_tlbRecordNuovo = value;
+				if (_tlbRecordNuovo!=null) _tlbRecordNuovo.ItemClick += tlbRecordNuovo_ItemClick;
+			} }
+        public virtual NTSBarButtonItem tlbRecordAggiorna {
+			get { return _tlbRecordAggiorna; }
+			set {
+				if (_tlbRecordAggiorna!=null) _tlbRecordAggiorna.ItemClick -= tlbRecordAggiorna_ItemClick;
+				_tlbRecordAggiorna = value;
+				if (_tlbRecordAggiorna!=null) _tlbRecordAggiorna.ItemClick += tlbRecordAggiorna_ItemClick;
+			} }
+        public virtual NTSBarButtonItem tlbRecordRipristina {
+			get { return _tlbRecordRipristina; }
+			set {
+				if (_tlbRecordRipristina!=null) _tlbRecordRipristina.ItemClick -= tlbRecordRipristina_ItemClick;
+				_tlbRecordRipristina = value;
+				if (_tlbRecordRipristina!=null) _tlbRecordRipristina.ItemClick += tlbRecordRipristina_ItemClick;
+			} }
         public virtual NTSBarButtonItem tlbGuida {get; set;}
-        public virtual NTSBarButtonItem tlbEsci {get; set;}
+        public virtual NTSBarButtonItem tlbEsci {
+			get { return _tlbEsci; }
+			set {
+				if (_tlbEsci!=null) _tlbEsci.ItemClick -= tlbEsci_ItemClick;
+				_tlbEsci = value;
+				if (_tlbEsci!=null) _tlbEsci.ItemClick += tlbEsci_ItemClick;
+			} }
         public virtual NTSBarButtonItem tlbRecordCancella {
 			get { return _tlbRecordCancella; }
 			set {

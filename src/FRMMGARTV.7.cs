@@ -38,10 +38,11 @@ namespace SytaVan
 		}
 
 		/// <summary>
-		/// True quando non c'è nulla da salvare; altrimenti chiede se salvare: Sì scrive articolo
-		/// radice, livelli e analitico, No scarta le modifiche, Annulla restituisce false.
+		/// True quando non c'è nulla da salvare; altrimenti chiede se salvare (con bChiedi false
+		/// salva senza chiedere): Sì scrive articolo radice, livelli e analitico, No scarta le
+		/// modifiche, Annulla restituisce false.
 		/// </summary>
-		public virtual bool Salva()
+		public virtual bool Salva(bool bChiedi = true)
 		{
 			object oThis = this;
 			try
@@ -56,13 +57,11 @@ namespace SytaVan
 					oCleArtv.bHasChanges = false;
 					return true;
 				}
-				DialogResult ans = oApp.MsgBoxInfoYesNoCancel(oApp.Tr(ref oThis, 129600000000000001L, "Salvare le modifiche apportate all'articolo |" + oCleArtv.strArtvCodroot + "|?"));
+				DialogResult ans = bChiedi ? oApp.MsgBoxInfoYesNoCancel(oApp.Tr(ref oThis, 129600000000000001L, "Salvare le modifiche apportate all'articolo |" + oCleArtv.strArtvCodroot + "|?")) : DialogResult.Yes;
 				if (ans == DialogResult.Cancel) return false;
 				if (ans == DialogResult.No)
 				{
-					foreach (DataSet ds in new[] { dsArtv, dsVar1, dsVar2, dsVar3, dsArtico }) ds.RejectChanges();
-					dcArtv.ResetBindings(false);
-					oCleArtv.bHasChanges = false;
+					ScartaModifiche();
 					return true;
 				}
 				if (Strings.Trim(edAr_descr.Text) == "")
@@ -84,6 +83,16 @@ namespace SytaVan
 				CLN__STD.GestError(ex, ref oThis, "", oApp.InfoError, oApp.ErrorLogFile, true);
 				return false;
 			}
+		}
+
+		/// <summary>I dati tornano come letti dal database: le modifiche non salvate, anche quelle in corso nelle griglie, si perdono.</summary>
+		void ScartaModifiche()
+		{
+			foreach (NTSGrid gr in new[] { grVar1, grVar2, grVar3, grArtico }) gr.CancelEdit();
+			foreach (BindingSource dc in new[] { dcArtv, dcVar1, dcVar2, dcVar3, dcArtico }) dc.CancelEdit();
+			foreach (DataSet ds in new[] { dsArtv, dsVar1, dsVar2, dsVar3, dsArtico }) ds.RejectChanges();
+			dcArtv.ResetBindings(false);
+			oCleArtv.bHasChanges = false;
 		}
 
 		/// <summary>Righe aggiunte, cancellate o con un valore diverso da quello letto.</summary>
@@ -298,6 +307,133 @@ namespace SytaVan
 			}
 			catch (Exception ex)
 			{
+				CLN__STD.GestError(ex, ref oThis, "", oApp.InfoError, oApp.ErrorLogFile, true);
+			}
+		}
+
+		public virtual void tlbSalva_ItemClick(object sender, ItemClickEventArgs e)
+		{
+			try
+			{
+				Salva(false);
+			}
+			catch (Exception ex)
+			{
+				object oThis = this;
+				CLN__STD.GestError(ex, ref oThis, "", oApp.InfoError, oApp.ErrorLogFile, true);
+			}
+		}
+
+		public virtual void tlbRipristina_ItemClick(object sender, ItemClickEventArgs e)
+		{
+			try
+			{
+				ScartaModifiche();
+			}
+			catch (Exception ex)
+			{
+				object oThis = this;
+				CLN__STD.GestError(ex, ref oThis, "", oApp.InfoError, oApp.ErrorLogFile, true);
+			}
+		}
+
+		/// <summary>Cancella l'articolo a varianti aperto con tutti i suoi articoli; la finestra torna vuota.</summary>
+		public virtual void tlbCancella_ItemClick(object sender, ItemClickEventArgs e)
+		{
+			object oThis = this;
+			try
+			{
+				if (!oCleArtv.ArtvTestPreCancella()) return;
+				if (oApp.MsgBoxInfoYesNo_DefNo(oApp.Tr(ref oThis, 129600000000000010L, "ATTENZIONE! Confermi la CANCELLAZIONE DEFINITIVA dell'articolo a varianti |" + oCleArtv.strArtvCodroot + "| e di tutti i suoi articoli?")) != DialogResult.Yes) return;
+				if (!oCleArtv.ArtvCancella()) return;
+				foreach (DataSet ds in new[] { dsArtv, dsVar1, dsVar2, dsVar3, dsArtico }) ds.Clear();
+				// una riga vuota svuota i campi legati, come all'avvio
+				dsArtv.Tables["ARTICO"].Rows.Add(dsArtv.Tables["ARTICO"].NewRow());
+				dsArtv.AcceptChanges();
+				SetStato(0);
+			}
+			catch (Exception ex)
+			{
+				CLN__STD.GestError(ex, ref oThis, "", oApp.InfoError, oApp.ErrorLogFile, true);
+			}
+		}
+
+		public virtual void tlbZoom_ItemClick(object sender, ItemClickEventArgs e)
+		{
+			try
+			{
+				NTSCallStandardZoom();
+			}
+			catch (Exception ex)
+			{
+				object oThis = this;
+				CLN__STD.GestError(ex, ref oThis, "", oApp.InfoError, oApp.ErrorLogFile, true);
+			}
+		}
+
+		/// <summary>Nuova riga nella griglia di livello col fuoco; l'analitico non ne prende.</summary>
+		public virtual void tlbRecordNuovo_ItemClick(object sender, ItemClickEventArgs e)
+		{
+			try
+			{
+				if (grVar1.Focused) grvVar1.NuovaRiga();
+				else if (grVar2.Focused) grvVar2.NuovaRiga();
+				else if (grVar3.Focused) grvVar3.NuovaRiga();
+			}
+			catch (Exception ex)
+			{
+				object oThis = this;
+				CLN__STD.GestError(ex, ref oThis, "", oApp.InfoError, oApp.ErrorLogFile, true);
+			}
+		}
+
+		/// <summary>Chiude e scrive la riga della griglia col fuoco, dopo il suo controllo.</summary>
+		public virtual void tlbRecordAggiorna_ItemClick(object sender, ItemClickEventArgs e)
+		{
+			try
+			{
+				if (grVar1.Focused) Var1Salva();
+				else if (grVar2.Focused) Var2Salva();
+				else if (grVar3.Focused) Var3Salva();
+				else if (grArtico.Focused && grvArtico.UpdateCurrentRow()) oCleArtv.ArticoSalva(false);
+			}
+			catch (Exception ex)
+			{
+				object oThis = this;
+				CLN__STD.GestError(ex, ref oThis, "", oApp.InfoError, oApp.ErrorLogFile, true);
+			}
+		}
+
+		/// <summary>Scarta le modifiche della riga col fuoco; una riga nuova sparisce.</summary>
+		public virtual void tlbRecordRipristina_ItemClick(object sender, ItemClickEventArgs e)
+		{
+			try
+			{
+				foreach (NTSGrid gr in new[] { grVar1, grVar2, grVar3, grArtico })
+				{
+					DataRow dtr = ((NTSGridView)gr.MainView).NTSGetCurrentDataRow();
+					if (!gr.Focused || dtr == null) continue;
+					gr.CancelEdit();
+					((BindingSource)gr.DataSource).CancelEdit();
+					dtr.RejectChanges();
+				}
+			}
+			catch (Exception ex)
+			{
+				object oThis = this;
+				CLN__STD.GestError(ex, ref oThis, "", oApp.InfoError, oApp.ErrorLogFile, true);
+			}
+		}
+
+		public virtual void tlbEsci_ItemClick(object sender, ItemClickEventArgs e)
+		{
+			try
+			{
+				Close();
+			}
+			catch (Exception ex)
+			{
+				object oThis = this;
 				CLN__STD.GestError(ex, ref oThis, "", oApp.InfoError, oApp.ErrorLogFile, true);
 			}
 		}
