@@ -252,6 +252,62 @@ namespace SytaVan.Tests
 		}
 
 		[Fact]
+		public void J18_ComandiDellaBarra()
+		{
+			using (var p = Apri(q => { Generati(q); q.Sql("INSERT INTO TABPDON (codditt, tb_codpdon, tb_listino) VALUES ('DEMO', 7, 2)"); }))
+			{
+				Fuoco(p.Frm.edAr_descr);
+				p.Frm.edAr_descr.Text = "Polo";
+				Scrivi(p.Frm.grVar2, 0, "xx_descr2", "Rosso");
+				p.Frm.tlbSalva.PerformClick();
+				Assert.Equal("Polo", p.Righe("SELECT ar_descr FROM ARTICO WHERE ar_codart = 'MAGLIA'").Rows[0][0]);
+				Assert.Equal(1, Conta(p, "SELECT * FROM ARTVAR WHERE av_descr = 'Rosso'"));
+				Assert.True(p.Frm.Salva());
+				Assert.Empty(p.App.Messaggi);
+
+				p.Frm.edAr_descr.Text = "Altro";
+				p.Frm.tlbRipristina.PerformClick();
+				Assert.Equal("Polo", p.Frm.edAr_descr.Text);
+
+				Fuoco(p.Frm.grVar2);
+				p.Frm.tlbRecordNuovo.PerformClick();
+				Scrivi(p.Frm.grVar2, 3, "xx_codvar2", "E");
+				p.Frm.tlbRecordAggiorna.PerformClick();
+				Scrivi(p.Frm.grVar2, 1, "xx_descr2", "Blu");
+				p.Frm.tlbRecordRipristina.PerformClick();
+				Assert.Equal(new[] { "A", "B", "C", "E" }, p.Righe("SELECT av_codvar FROM ARTVAR WHERE av_livello = 2 ORDER BY av_codvar").Rows.Cast<DataRow>().Select(r => r[0]));
+				Assert.Equal("Colore B", p.Frm.grVar2.Rows[1].Cells["xx_descr2"].Value);
+
+				p.Frm.tsArtv.SelectedTabPage = p.Frm.NtsTabPage3;
+				Fuoco(p.Frm.edAr_codpdon);
+				Prova.AlDialogo<Form>(z => Prova.Tasto(z.Controls.OfType<DataGridView>().Single(), Keys.Enter), "ZOOM");
+				p.Frm.tlbZoom.PerformClick();
+				Assert.Equal("7", p.Frm.edAr_codpdon.Text);
+
+				p.App.Risposte.Enqueue(DialogResult.No);
+				p.Frm.tlbCancella.PerformClick();
+				p.Frm.tlbCancella.PerformClick();
+				Assert.Empty(p.Righe("SELECT ar_codart FROM ARTICO UNION ALL SELECT av_codroot FROM ARTVCO UNION ALL SELECT av_codroot FROM ARTVAR").Rows);
+				Assert.Equal(0, p.Frm.nSetStato);
+				Assert.Equal("", p.Frm.edAr_descr.Text);
+				p.Frm.tlbEsci.PerformClick();
+				Assert.True(p.Frm.IsDisposed);
+			}
+		}
+
+		[Fact]
+		public void CancellaRadice_RifiutataConProgressivi()
+		{
+			using (var p = Apri(q => { Generati(q); q.Sql("INSERT INTO ARTPRO (codditt, ap_codart, ap_anno) VALUES ('DEMO', 'MAGLIA02C', 2024)"); }))
+			{
+				p.Frm.tlbCancella.PerformClick();
+				Assert.Equal(new[] { "Impossibile cancellare l'articolo a varianti MAGLIA: esistono progressivi per gli articoli collegati." }, p.App.Messaggi);
+				Assert.Equal(7, Conta(p, "SELECT * FROM ARTICO"));
+				Assert.Equal(1, p.Frm.nSetStato);
+			}
+		}
+
+		[Fact]
 		public void J12_CancellaArticoloConISuoiAccessori()
 		{
 			using (var p = Apri(q => { Generati(q); foreach (var c in new[] { "MAGLIA02A", "MAGLIA02A", "MAGLIA02B" }) q.Sql("INSERT INTO ARTACCE (codditt, ac_codart) VALUES ('DEMO', @p0)", c); }))
