@@ -52,7 +52,7 @@ namespace SytaVan
 				dcArtv.EndEdit();
 				if (!grvVar1.UpdateCurrentRow() || !grvVar2.UpdateCurrentRow() || !grvVar3.UpdateCurrentRow() || !grvArtico.UpdateCurrentRow()) return false;
 				// chiede solo se una riga è davvero cambiata: una riga nuova lasciata vuota è già tolta, quanto generato o cancellato è già scritto
-				if (!oCleArtv.bHasChanges || !new[] { dsArtv, dsVar1, dsVar2, dsVar3, dsArtico }.Any(RigheCambiate))
+				if (!oCleArtv.bHasChanges || !DatiAperti.Any(RigheCambiate))
 				{
 					oCleArtv.bHasChanges = false;
 					return true;
@@ -85,12 +85,15 @@ namespace SytaVan
 			}
 		}
 
+		/// <summary>Articolo radice, livelli e analitico della radice aperta.</summary>
+		DataSet[] DatiAperti { get { return new[] { dsArtv, dsVar1, dsVar2, dsVar3, dsArtico }; } }
+
 		/// <summary>I dati tornano come letti dal database: le modifiche non salvate, anche quelle in corso nelle griglie, si perdono.</summary>
 		void ScartaModifiche()
 		{
 			foreach (NTSGrid gr in new[] { grVar1, grVar2, grVar3, grArtico }) gr.CancelEdit();
 			foreach (BindingSource dc in new[] { dcArtv, dcVar1, dcVar2, dcVar3, dcArtico }) dc.CancelEdit();
-			foreach (DataSet ds in new[] { dsArtv, dsVar1, dsVar2, dsVar3, dsArtico }) ds.RejectChanges();
+			foreach (DataSet ds in DatiAperti) ds.RejectChanges();
 			dcArtv.ResetBindings(false);
 			oCleArtv.bHasChanges = false;
 		}
@@ -346,7 +349,7 @@ namespace SytaVan
 				if (!oCleArtv.ArtvTestPreCancella()) return;
 				if (oApp.MsgBoxInfoYesNo_DefNo(oApp.Tr(ref oThis, 129600000000000010L, "ATTENZIONE! Confermi la CANCELLAZIONE DEFINITIVA dell'articolo a varianti |" + oCleArtv.strArtvCodroot + "| e di tutti i suoi articoli?")) != DialogResult.Yes) return;
 				if (!oCleArtv.ArtvCancella()) return;
-				foreach (DataSet ds in new[] { dsArtv, dsVar1, dsVar2, dsVar3, dsArtico }) ds.Clear();
+				foreach (DataSet ds in DatiAperti) ds.Clear();
 				// una riga vuota svuota i campi legati, come all'avvio
 				dsArtv.Tables["ARTICO"].Rows.Add(dsArtv.Tables["ARTICO"].NewRow());
 				dsArtv.AcceptChanges();
