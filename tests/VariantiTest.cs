@@ -256,11 +256,30 @@ namespace SytaVan.Tests
 		{
 			using (var p = Apri(q => { Generati(q); q.Sql("INSERT INTO TABPDON (codditt, tb_codpdon, tb_listino) VALUES ('DEMO', 7, 2)"); }))
 			{
+				p.App.Risposte.Enqueue(DialogResult.No);
+				p.Frm.tlbCancella.PerformClick();
+				p.Frm.tlbCancella.PerformClick();
+				Assert.Empty(p.Righe("SELECT ar_codart FROM ARTICO UNION ALL SELECT av_codroot FROM ARTVCO UNION ALL SELECT av_codroot FROM ARTVAR").Rows);
+				Assert.Equal(0, p.Frm.nSetStato);
+				Assert.Equal("", p.Frm.edAr_descr.Text);
+				p.Radice("GONNA");
+				p.Sql("UPDATE ARTICO SET ar_descr = 'Gonna lana'");
+				Prova.AlDialogo<Form>(z => Prova.Tasto(z.Controls.OfType<DataGridView>().Single(), Keys.Enter), "ZOOM");
+				p.Frm.tlbApri.PerformClick();
+				p.Frm.tsArtv.SelectedTabPage = p.Frm.NtsTabPage3;
+				Fuoco(p.Frm.edAr_codpdon);
+				Prova.AlDialogo<Form>(z => Prova.Tasto(z.Controls.OfType<DataGridView>().Single(), Keys.Enter), "ZOOM");
+				p.Frm.tlbZoom.PerformClick();
+				Assert.Equal("7", p.Frm.edAr_codpdon.Text);
+				Assert.Equal("Gonna lana", p.Frm.edAr_descr.Text);
+				p.App.Messaggi.Clear();
+
+				p.Frm.tsArtv.SelectedTabPageIndex = 0;
 				Fuoco(p.Frm.edAr_descr);
 				p.Frm.edAr_descr.Text = "Polo";
 				Scrivi(p.Frm.grVar2, 0, "xx_descr2", "Rosso");
 				p.Frm.tlbSalva.PerformClick();
-				Assert.Equal("Polo", p.Righe("SELECT ar_descr FROM ARTICO WHERE ar_codart = 'MAGLIA'").Rows[0][0]);
+				Assert.Equal("Polo", p.Righe("SELECT ar_descr FROM ARTICO WHERE ar_codart = 'GONNA'").Rows[0][0]);
 				Assert.Equal(1, Conta(p, "SELECT * FROM ARTVAR WHERE av_descr = 'Rosso'"));
 				Assert.True(p.Frm.Salva());
 				Assert.Empty(p.App.Messaggi);
@@ -277,19 +296,6 @@ namespace SytaVan.Tests
 				p.Frm.tlbRecordRipristina.PerformClick();
 				Assert.Equal(new[] { "A", "B", "C", "E" }, p.Righe("SELECT av_codvar FROM ARTVAR WHERE av_livello = 2 ORDER BY av_codvar").Rows.Cast<DataRow>().Select(r => r[0]));
 				Assert.Equal("Colore B", p.Frm.grVar2.Rows[1].Cells["xx_descr2"].Value);
-
-				p.Frm.tsArtv.SelectedTabPage = p.Frm.NtsTabPage3;
-				Fuoco(p.Frm.edAr_codpdon);
-				Prova.AlDialogo<Form>(z => Prova.Tasto(z.Controls.OfType<DataGridView>().Single(), Keys.Enter), "ZOOM");
-				p.Frm.tlbZoom.PerformClick();
-				Assert.Equal("7", p.Frm.edAr_codpdon.Text);
-
-				p.App.Risposte.Enqueue(DialogResult.No);
-				p.Frm.tlbCancella.PerformClick();
-				p.Frm.tlbCancella.PerformClick();
-				Assert.Empty(p.Righe("SELECT ar_codart FROM ARTICO UNION ALL SELECT av_codroot FROM ARTVCO UNION ALL SELECT av_codroot FROM ARTVAR").Rows);
-				Assert.Equal(0, p.Frm.nSetStato);
-				Assert.Equal("", p.Frm.edAr_descr.Text);
 				p.Frm.tlbEsci.PerformClick();
 				Assert.True(p.Frm.IsDisposed);
 			}

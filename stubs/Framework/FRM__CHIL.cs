@@ -71,8 +71,14 @@ namespace SytaVan
 		/// <summary>No scripts are installed here.</summary>
 		public object NTSScriptExec(string strEvento, ref object oThis, ref object oPar) { return null; }
 
+		/// <summary>Removes the bindings; Mono keeps a removed binding on its data, so it is first made to neither show nor write values, as on Windows.</summary>
 		public void NTSFormClearDataBinding(Control c)
 		{
+			foreach (Binding b in c.DataBindings)
+			{
+				b.ControlUpdateMode = ControlUpdateMode.Never;
+				b.DataSourceUpdateMode = DataSourceUpdateMode.Never;
+			}
 			c.DataBindings.Clear();
 			foreach (Control x in c.Controls) NTSFormClearDataBinding(x);
 		}
