@@ -503,10 +503,9 @@ namespace SytaVan
 				{
 					object tmpRefParam141 = this;
 					oApp.MsgBoxErr(oApp.Tr(ref tmpRefParam141, 128559129803371577, "L'immagine speficificata non esiste o è stata rimossa. Impossibile proseguire."));
-					// Unlike the first image, a missing second image leaves its preview button
-					// enabled.
 					edAr_gif2.Text = "";
 					edAr_gif2.Focus();
+					((System.Windows.Forms.Control) cmdVisGif2).Enabled = false;
 					return;
 				}
 				//passaggio di parametri

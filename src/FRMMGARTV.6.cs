@@ -365,8 +365,8 @@ namespace SytaVan
 
 					case 2:
 						{
-							// With three levels, level 2 is saved before level 3, and only level
-							// 3's row count is checked. Only the current row of the deepest grid
+							// With three levels, level 2 is saved before level 3, and both levels'
+							// row counts are checked. Only the current row of the deepest grid
 							// is handed to Var3Esplodi.
 							if (!Var2Salva())
 							{
@@ -374,6 +374,11 @@ namespace SytaVan
 							}
 							if (!Var3Salva())
 							{
+								return;
+							}
+							if (dsVar2.Tables["ARTVAR"].Rows.Count == 0)
+							{
+								oApp.MsgBoxErr(oApp.Tr(ref oThis, 128802014277419287L, "Inserire almeno una riga al secondo livello."));
 								return;
 							}
 							if (dsVar3.Tables["ARTVAR"].Rows.Count == 0)
@@ -513,8 +518,7 @@ namespace SytaVan
 								return;
 							}
 							// At three levels, both level 2 and level 3 must hold at least one row
-							// before any single combination is added. This check is stricter than
-							// the one in cmdEsplodi_Click, which checks only level 3.
+							// before any single combination is added, as in cmdEsplodi_Click.
 							if (dsVar2.Tables["ARTVAR"].Rows.Count == 0)
 							{
 								oApp.MsgBoxErr(oApp.Tr(ref oThis, 128802014843058767L, "Inserire almeno una riga al secondo livello."));

@@ -660,7 +660,7 @@ namespace SytaVan
 			// 
 			// edLungvar3
 			//
-			this.edLungvar3.Cursor = System.Windows.Forms.Cursors.Hand;
+			this.edLungvar3.Cursor = System.Windows.Forms.Cursors.Default;
 			this.edLungvar3.Location = new System.Drawing.Point(174, 116);
 			this.edLungvar3.Name = "edLungvar3";
 			this.edLungvar3.NTSDbField = "";
@@ -724,7 +724,7 @@ namespace SytaVan
 			// 
 			// edLungvar1
 			//
-			this.edLungvar1.Cursor = System.Windows.Forms.Cursors.SizeNWSE;
+			this.edLungvar1.Cursor = System.Windows.Forms.Cursors.Default;
 			this.edLungvar1.Location = new System.Drawing.Point(174, 64);
 			this.edLungvar1.Name = "edLungvar1";
 			this.edLungvar1.NTSDbField = "";
@@ -756,7 +756,7 @@ namespace SytaVan
 			// 
 			// edLungroot
 			//
-			this.edLungroot.Cursor = System.Windows.Forms.Cursors.SizeNWSE;
+			this.edLungroot.Cursor = System.Windows.Forms.Cursors.Default;
 			this.edLungroot.Location = new System.Drawing.Point(174, 38);
 			this.edLungroot.Name = "edLungroot";
 			this.edLungroot.NTSDbField = "";
