@@ -33,10 +33,9 @@ namespace SytaVan
 			}
 			catch (Exception ex)
 			{
-				string stringa;
 				// All errors are routed to GestError, which uses the application's error info and
-				// log file. The returned text is not used.
-				stringa = CLN__STD.GestError(ex, ref oThis, "", oApp.InfoError, oApp.ErrorLogFile, true);
+				// log file.
+				CLN__STD.GestError(ex, ref oThis, "", oApp.InfoError, oApp.ErrorLogFile, true);
 			}
 		}
 
@@ -115,8 +114,7 @@ namespace SytaVan
 			}
 			catch (Exception ex)
 			{
-				string stringa;
-				stringa = CLN__STD.GestError(ex, ref oThis, "", oApp.InfoError, oApp.ErrorLogFile, true);
+				CLN__STD.GestError(ex, ref oThis, "", oApp.InfoError, oApp.ErrorLogFile, true);
 			}
 		}
 
@@ -173,8 +171,7 @@ namespace SytaVan
 			}
 			catch (Exception ex)
 			{
-				string stringa;
-				stringa = CLN__STD.GestError(ex, ref oThis, "", oApp.InfoError, oApp.ErrorLogFile, true);
+				CLN__STD.GestError(ex, ref oThis, "", oApp.InfoError, oApp.ErrorLogFile, true);
 			}
 		}
 
@@ -238,8 +235,7 @@ namespace SytaVan
 			}
 			catch (Exception ex)
 			{
-				string stringa;
-				stringa = CLN__STD.GestError(ex, ref oThis, "", oApp.InfoError, oApp.ErrorLogFile, true);
+				CLN__STD.GestError(ex, ref oThis, "", oApp.InfoError, oApp.ErrorLogFile, true);
 			}
 		}
 
@@ -294,8 +290,7 @@ namespace SytaVan
 			}
 			catch (Exception ex)
 			{
-				string stringa;
-				stringa = CLN__STD.GestError(ex, ref oThis, "", oApp.InfoError, oApp.ErrorLogFile, true);
+				CLN__STD.GestError(ex, ref oThis, "", oApp.InfoError, oApp.ErrorLogFile, true);
 			}
 		}
 
@@ -401,8 +396,7 @@ namespace SytaVan
 			}
 			catch (Exception ex)
 			{
-				string stringa;
-				stringa = CLN__STD.GestError(ex, ref oThis, "", oApp.InfoError, oApp.ErrorLogFile, true);
+				CLN__STD.GestError(ex, ref oThis, "", oApp.InfoError, oApp.ErrorLogFile, true);
 			}
 		}
 
@@ -586,8 +580,7 @@ namespace SytaVan
 			}
 			catch (Exception ex)
 			{
-				string stringa;
-				stringa = CLN__STD.GestError(ex, ref oThis, "", oApp.InfoError, oApp.ErrorLogFile, true);
+				CLN__STD.GestError(ex, ref oThis, "", oApp.InfoError, oApp.ErrorLogFile, true);
 			}
 		}
 	}

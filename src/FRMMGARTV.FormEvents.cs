@@ -12,6 +12,7 @@ namespace SytaVan
 		
 		public virtual void Bindcontrols()
 		{
+			object oThis = this;
 			try
 			{
 				// Existing bindings are cleared first, so calling this again does not bind a
@@ -155,21 +156,16 @@ namespace SytaVan
 				// tied to its column in one pass.
 				NTSFormAddDataBinding(ref dcArtv, (System.Windows.Forms.Control)this);
 			}
-			catch (System.Exception excep)
+			catch (System.Exception ex)
 			{
-				
-				// On error the project error is set, the error is reported and logged, and then
-				// cleared, so the form stays open.
-				Microsoft.VisualBasic.CompilerServices.ProjectData.SetProjectError(excep);
-				System.Exception ex = excep;
-				object tmpRefParam28 = this;
-				string tmpQS = CLN__STD.GestError(ex, ref tmpRefParam28, "", oApp.InfoError, oApp.ErrorLogFile, true);
-				Microsoft.VisualBasic.CompilerServices.ProjectData.ClearProjectError();
+				// On error the error is reported and logged, so the form stays open.
+				CLN__STD.GestError(ex, ref oThis, "", oApp.InfoError, oApp.ErrorLogFile, true);
 			}
 		}
 		
 		public virtual void FRMMGARTV_Load(Object sender, System.EventArgs e)
 		{
+			object oThis = this;
 			try
 			{
 				
@@ -210,8 +206,7 @@ namespace SytaVan
 						// An empty prefix cannot drive prefixed barcode creation, so the option is
 						// switched off after warning the user.
 						case 0 : 
-							object tmpRefParam30 = this;
-							oApp.MsgBoxErr(oApp.Tr(ref tmpRefParam30, 128802017930909547, "L'impostazione di registro 'PrefixEAN13' non è corretta,\r\npertanto l'eventuale creazione di Barcode EAN13sarà fatta seguendo i normali standard."));
+							oApp.MsgBoxErr(oApp.Tr(ref oThis, 128802017930909547, "L'impostazione di registro 'PrefixEAN13' non è corretta,\r\npertanto l'eventuale creazione di Barcode EAN13sarà fatta seguendo i normali standard."));
 							oCleArtv.bIndicod = false;
 							 
 							break;
@@ -221,16 +216,14 @@ namespace SytaVan
 						// A 12-character prefix fills every data digit and leaves no room for the
 						// item part, so the option is turned off.
 						case 12 : 
-							object tmpRefParam31 = this;
-							oApp.MsgBoxErr(oApp.Tr(ref tmpRefParam31, 128584497554814492, "L'impostazione di registro 'PrefixEAN13' è di 12 caratteri,\r\npertanto l'eventuale creazione di Barcode EAN13sarà fatta seguendo i normali standard."));
+							oApp.MsgBoxErr(oApp.Tr(ref oThis, 128584497554814492, "L'impostazione di registro 'PrefixEAN13' è di 12 caratteri,\r\npertanto l'eventuale creazione di Barcode EAN13sarà fatta seguendo i normali standard."));
 							oCleArtv.bIndicod = false;
 							 
 							break;
 						// Longer than 12 characters cannot fit in an EAN-13 code at all, so the
 						// option is turned off here too.
 						default : 
-							object tmpRefParam32 = this;
-							oApp.MsgBoxErr(oApp.Tr(ref tmpRefParam32, 128584497581622412, "L'impostazione di registro 'PrefixEAN13' supera i 12 caratteri,\r\npertanto l'eventuale creazione di Barcode EAN13sarà fatta seguendo i normali standard."));
+							oApp.MsgBoxErr(oApp.Tr(ref oThis, 128584497581622412, "L'impostazione di registro 'PrefixEAN13' supera i 12 caratteri,\r\npertanto l'eventuale creazione di Barcode EAN13sarà fatta seguendo i normali standard."));
 							oCleArtv.bIndicod = false;
 							 
 							break;
@@ -324,20 +317,15 @@ namespace SytaVan
 				oCallParams = null;
 				oCleArtv.bDaGest = false;
 			}
-			catch (System.Exception excep)
+			catch (System.Exception ex)
 			{
-				
-				Microsoft.VisualBasic.CompilerServices.ProjectData.SetProjectError(excep);
-				System.Exception ex = excep;
-				
-				object tmpRefParam63 = this;
-				string tmpQS2 = CLN__STD.GestError(ex, ref tmpRefParam63, "", oApp.InfoError, oApp.ErrorLogFile, true);
-				Microsoft.VisualBasic.CompilerServices.ProjectData.ClearProjectError();
+				CLN__STD.GestError(ex, ref oThis, "", oApp.InfoError, oApp.ErrorLogFile, true);
 			}
 		}
 		
 		public virtual void FRMMGARTV_ActivatedFirst(Object sender, System.EventArgs e)
 		{
+			object oThis = this;
 			var TbResult2 = new System.Data.DataTable();
 			try
 			{
@@ -353,8 +341,7 @@ namespace SytaVan
 					oMenu.ValCodiceDb("1", DittaCorrente, "TABPECA", "N", ref tmpCdPc, ref TbResult2, "", "", "");
 					if (TbResult2.Rows.Count == 0)
 					{
-						object tmpRefParam100 = this;
-						oApp.MsgBoxErr(oApp.Tr(ref tmpRefParam100, 129319677734956014, "Tabella delle Personalizzazioni CA-DC (Globale) non configurata. Imposibile continuare"));
+						oApp.MsgBoxErr(oApp.Tr(ref oThis, 129319677734956014, "Tabella delle Personalizzazioni CA-DC (Globale) non configurata. Imposibile continuare"));
 						Close();
 						return;
 					}
@@ -373,19 +360,15 @@ namespace SytaVan
 					fmEcommerce.Visible = false;
 				}
 			}
-			catch (System.Exception excep)
+			catch (System.Exception ex)
 			{
-				
-				Microsoft.VisualBasic.CompilerServices.ProjectData.SetProjectError(excep);
-				System.Exception ex = excep;
-				object tmpRefParam102 = this;
-				string tmpQS = CLN__STD.GestError(ex, ref tmpRefParam102, "", oApp.InfoError, oApp.ErrorLogFile, true);
-				Microsoft.VisualBasic.CompilerServices.ProjectData.ClearProjectError();
+				CLN__STD.GestError(ex, ref oThis, "", oApp.InfoError, oApp.ErrorLogFile, true);
 			}
 		}
 		
 		public virtual void FRMMGARTV_KeyUp(Object sender, System.Windows.Forms.KeyEventArgs e)
 		{
+			object oThis = this;
 			try
 			{
 				// With focus in the notes field, Enter only keeps focus there instead of moving to
@@ -395,14 +378,9 @@ namespace SytaVan
 					edAr_note.Focus();
 				}
 			}
-			catch (System.Exception excep)
+			catch (System.Exception ex)
 			{
-				
-				Microsoft.VisualBasic.CompilerServices.ProjectData.SetProjectError(excep);
-				System.Exception ex = excep;
-				object tmpRefParam104 = this;
-				string tmpQS = CLN__STD.GestError(ex, ref tmpRefParam104, "", oApp.InfoError, oApp.ErrorLogFile, true);
-				Microsoft.VisualBasic.CompilerServices.ProjectData.ClearProjectError();
+				CLN__STD.GestError(ex, ref oThis, "", oApp.InfoError, oApp.ErrorLogFile, true);
 			}
 		}
 		
@@ -426,16 +404,14 @@ namespace SytaVan
 				dcArtv.Dispose();
 				dsArtv.Dispose();
 			}
-			catch (System.Exception excep)
+			catch (System.Exception)
 			{
-				
-				Microsoft.VisualBasic.CompilerServices.ProjectData.SetProjectError(excep);
-				Microsoft.VisualBasic.CompilerServices.ProjectData.ClearProjectError();
 			}
 		}
 		
 		public virtual void cmdVisGif1_Click(System.Object sender, System.EventArgs e)
 		{
+			object oThis = this;
 			var childparams = new CLE__CLDP(); 
 			try
 			{
@@ -443,16 +419,14 @@ namespace SytaVan
 				//controlli di congruenza immagine
 				if (! Directory.Exists(oCleArtv.strImageDir))
 				{
-					object tmpRefParam120 = this;
-					oApp.MsgBoxErr(oApp.Tr(ref tmpRefParam120, 128802017845284547, "La cartella delle immagini non esiste. Impossibile proseguire."));
+					oApp.MsgBoxErr(oApp.Tr(ref oThis, 128802017845284547, "La cartella delle immagini non esiste. Impossibile proseguire."));
 					return;
 				}
 				// The file name is joined to the image folder with a backslash; an empty name
 				// points at the folder itself, which File.Exists reports as missing.
 				if (! File.Exists(oCleArtv.strImageDir + "\\" + edAr_gif1.Text))
 				{
-					object tmpRefParam121 = this;
-					oApp.MsgBoxErr(oApp.Tr(ref tmpRefParam121, 128559129514857263, "L'immagine speficificata non esiste o è stata rimossa. Impossibile proseguire."));
+					oApp.MsgBoxErr(oApp.Tr(ref oThis, 128559129514857263, "L'immagine speficificata non esiste o è stata rimossa. Impossibile proseguire."));
 					// A missing file clears the field and disables the preview button, so the user
 					// has to choose the image again.
 					edAr_gif1.Text = "";
@@ -475,19 +449,15 @@ namespace SytaVan
 				string tmpCall7 = "";
 				oMenu.RunChild(ref tmpCall, ref tmpCall2, ref tmpCall3, tmpCall4, tmpCall5, ref tmpCall6, ref childparams, ref tmpCall7, true, true);
 			}
-			catch (System.Exception excep)
+			catch (System.Exception ex)
 			{
-				
-				Microsoft.VisualBasic.CompilerServices.ProjectData.SetProjectError(excep);
-				System.Exception ex = excep;
-				object tmpRefParam127 = this;
-				string tmpQS2 = CLN__STD.GestError(ex, ref tmpRefParam127, "", oApp.InfoError, oApp.ErrorLogFile, true);
-				Microsoft.VisualBasic.CompilerServices.ProjectData.ClearProjectError();
+				CLN__STD.GestError(ex, ref oThis, "", oApp.InfoError, oApp.ErrorLogFile, true);
 			}
 		}
 		
 		public virtual void cmdVisGif2_Click(System.Object sender, System.EventArgs e)
 		{
+			object oThis = this;
 			var childparams = new CLE__CLDP(); 
 			try
 			{
@@ -495,14 +465,12 @@ namespace SytaVan
 				//controlli di congruenza immagine
 				if (! Directory.Exists(oCleArtv.strImageDir))
 				{
-					object tmpRefParam140 = this;
-					oApp.MsgBoxErr(oApp.Tr(ref tmpRefParam140, 128802013500836907, "La cartella delle immagini non esiste. Impossibile proseguire."));
+					oApp.MsgBoxErr(oApp.Tr(ref oThis, 128802013500836907, "La cartella delle immagini non esiste. Impossibile proseguire."));
 					return;
 				}
 				if (! File.Exists(oCleArtv.strImageDir + "\\" + edAr_gif2.Text))
 				{
-					object tmpRefParam141 = this;
-					oApp.MsgBoxErr(oApp.Tr(ref tmpRefParam141, 128559129803371577, "L'immagine speficificata non esiste o è stata rimossa. Impossibile proseguire."));
+					oApp.MsgBoxErr(oApp.Tr(ref oThis, 128559129803371577, "L'immagine speficificata non esiste o è stata rimossa. Impossibile proseguire."));
 					edAr_gif2.Text = "";
 					edAr_gif2.Focus();
 					((System.Windows.Forms.Control) cmdVisGif2).Enabled = false;
@@ -521,19 +489,15 @@ namespace SytaVan
 				string tmpCall7 = "";
 				oMenu.RunChild(ref tmpCall, ref tmpCall2, ref tmpCall3, tmpCall4, tmpCall5, ref tmpCall6, ref childparams, ref tmpCall7, true, true);
 			}
-			catch (System.Exception excep)
+			catch (System.Exception ex)
 			{
-				
-				Microsoft.VisualBasic.CompilerServices.ProjectData.SetProjectError(excep);
-				System.Exception ex = excep;
-				object tmpRefParam145 = this;
-				string tmpQS2 = CLN__STD.GestError(ex, ref tmpRefParam145, "", oApp.InfoError, oApp.ErrorLogFile, true);
-				Microsoft.VisualBasic.CompilerServices.ProjectData.ClearProjectError();
+				CLN__STD.GestError(ex, ref oThis, "", oApp.InfoError, oApp.ErrorLogFile, true);
 			}
 		}
 		
 		public virtual void cmdArtGif1_Click(System.Object sender, System.EventArgs e)
 		{
+			object oThis = this;
 			try
 			{
 				
@@ -547,14 +511,9 @@ namespace SytaVan
 					oCleArtv.bHasChanges = true;
 				}
 			}
-			catch (System.Exception excep)
+			catch (System.Exception ex)
 			{
-				
-				Microsoft.VisualBasic.CompilerServices.ProjectData.SetProjectError(excep);
-				System.Exception ex = excep;
-				object tmpRefParam167 = this;
-				string tmpQS = CLN__STD.GestError(ex, ref tmpRefParam167, "", oApp.InfoError, oApp.ErrorLogFile, true);
-				Microsoft.VisualBasic.CompilerServices.ProjectData.ClearProjectError();
+				CLN__STD.GestError(ex, ref oThis, "", oApp.InfoError, oApp.ErrorLogFile, true);
 			}
 		}
 	}

@@ -319,7 +319,7 @@ public partial class FRMMGARTV :   FRM__CHIL
 
  		}catch(Exception ex){
  			object oThis = this;
- 			string strErrorMSG = CLN__STD.GestError(ex, ref oThis, "", oApp.InfoError, oApp.ErrorLogFile);
+ 			CLN__STD.GestError(ex, ref oThis, "", oApp.InfoError, oApp.ErrorLogFile);
  		}
 	}
 	

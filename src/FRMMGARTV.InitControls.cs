@@ -2,8 +2,6 @@ namespace SytaVan
 {
 	using System;
 	using System.Windows.Forms;
-	using Microsoft.VisualBasic;
-	using Microsoft.VisualBasic.CompilerServices;
 	using DevExpress.XtraEditors;
 	
 	public partial class FRMMGARTV : FRM__CHIL
@@ -21,8 +19,6 @@ namespace SytaVan
 			// Holds the quantity format string; like the length above, it is used only for the
 			// secondary-quantity field.
 			string s = "";
-			Exception exc = default(Exception);
-			string ss = "";
 			object oThis = this;
 			object oPar = null;
 			CLE__CLDP oCldp = null;
@@ -56,13 +52,9 @@ namespace SytaVan
 					tlbGuida.GlyphPath = oApp.ChildImageDir + @"\help.gif";
 					tlbEsci.GlyphPath = oApp.ChildImageDir + @"\exit.gif";
 				}
-				catch (Exception exc0)
+				catch (Exception)
 				{
-					// The error is recorded in the Visual Basic project state and then cleared at
-					// once, so a failed icon path is dropped without a message or log entry.
-					ProjectData.SetProjectError(exc0);
-					Exception exc1 = exc0;
-					ProjectData.ClearProjectError();
+					// A failed icon path is dropped without a message or log entry.
 				}
 				// Tooltips are applied after the icon paths, whether or not setting the icons
 				// succeeded.
@@ -290,16 +282,13 @@ namespace SytaVan
 				oPar = null;
 				this.NTSScriptExec("InitControls", ref oThis, ref oPar);
 			}
-			catch (Exception exc2)
+			catch (Exception ex)
 			{
 				// Any error in field or panel setup skips the remaining steps, including the
 				// script hook, and is handed to the shared error handler together with this form,
 				// the error info setting and the error log file.
-				ProjectData.SetProjectError(exc2);
-				Exception exc4 = exc2;
 				oPar = this;
-				ss = CLN__STD.GestError(exc4, ref oPar, "", oApp.InfoError, oApp.ErrorLogFile, true);
-				ProjectData.ClearProjectError();
+				CLN__STD.GestError(ex, ref oPar, "", oApp.InfoError, oApp.ErrorLogFile, true);
 			}
 			ctrlThis = this;
 			// Closes the initialisation bracket opened at the start; it must stay after the

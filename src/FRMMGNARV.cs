@@ -84,10 +84,8 @@ namespace SytaVan
 			}
 			catch (Exception ex)
 			{
-				Microsoft.VisualBasic.CompilerServices.ProjectData.SetProjectError(ex);
 				oThis = this;
 				CLN__STD.GestError(ex, ref oThis, "", oApp.InfoError, oApp.ErrorLogFile, true);
-				Microsoft.VisualBasic.CompilerServices.ProjectData.ClearProjectError();
 			}
 
 			oThisCtl = this;
@@ -243,11 +241,9 @@ namespace SytaVan
             }
             catch (Exception ex)
             {
-                Microsoft.VisualBasic.CompilerServices.ProjectData.SetProjectError(ex);
                 this.Cursor = Cursors.Default;
                 oThis = this;
                 CLN__STD.GestError(ex, ref oThis, "", oApp.InfoError, oApp.ErrorLogFile, true);
-                Microsoft.VisualBasic.CompilerServices.ProjectData.ClearProjectError();
             }
         }
         #endregion
@@ -281,12 +277,9 @@ namespace SytaVan
                 }
 			}
 			catch (Exception ex)
-
 			{
-                Microsoft.VisualBasic.CompilerServices.ProjectData.SetProjectError(ex);
                 object oThis = this;
                 CLN__STD.GestError(ex, ref oThis, "", oApp.InfoError, oApp.ErrorLogFile, true);
-                Microsoft.VisualBasic.CompilerServices.ProjectData.ClearProjectError();
 			}
 		}
 
@@ -338,11 +331,9 @@ namespace SytaVan
 			}
 			catch (Exception ex)
 			{
-                Microsoft.VisualBasic.CompilerServices.ProjectData.SetProjectError(ex);
                 this.Cursor = Cursors.Default;
                 oThis = this;
                 CLN__STD.GestError(ex, ref oThis, "", oApp.InfoError, oApp.ErrorLogFile, true);
-                Microsoft.VisualBasic.CompilerServices.ProjectData.ClearProjectError();
 			}
 		}
 
@@ -362,10 +353,8 @@ namespace SytaVan
 			}
 			catch (Exception ex)
 			{
-                Microsoft.VisualBasic.CompilerServices.ProjectData.SetProjectError(ex);
                 object oThis = this;
                 CLN__STD.GestError(ex, ref oThis, "", oApp.InfoError, oApp.ErrorLogFile, true);
-                Microsoft.VisualBasic.CompilerServices.ProjectData.ClearProjectError();
 			}
 
 		}
@@ -386,11 +375,9 @@ namespace SytaVan
 			}
 			catch (Exception ex)
 			{
-                Microsoft.VisualBasic.CompilerServices.ProjectData.SetProjectError(ex);
                 this.Cursor = Cursors.Default;
                 object oThis = this;
                 CLN__STD.GestError(ex, ref oThis, "", oApp.InfoError, oApp.ErrorLogFile, true);
-                Microsoft.VisualBasic.CompilerServices.ProjectData.ClearProjectError();
 			}
 
 		}
@@ -411,11 +398,9 @@ namespace SytaVan
             }
             catch (Exception ex)
             {
-                Microsoft.VisualBasic.CompilerServices.ProjectData.SetProjectError(ex);
                 this.Cursor = Cursors.Default;
                 object oThis = this;
                 CLN__STD.GestError(ex, ref oThis, "", oApp.InfoError, oApp.ErrorLogFile, true);
-                Microsoft.VisualBasic.CompilerServices.ProjectData.ClearProjectError();
                 return false;
             }
         }
@@ -465,11 +450,9 @@ namespace SytaVan
 			}
 			catch (Exception ex)
 			{
-                Microsoft.VisualBasic.CompilerServices.ProjectData.SetProjectError(ex);
                 this.Cursor = Cursors.Default;
                 oThis = this;
                 CLN__STD.GestError(ex, ref oThis, "", oApp.InfoError, oApp.ErrorLogFile, true);
-                Microsoft.VisualBasic.CompilerServices.ProjectData.ClearProjectError();
 			}
 
 			// This is reached only after an exception has been reported, so a failed check never
@@ -492,11 +475,9 @@ namespace SytaVan
 			}
 			catch (Exception ex)
 			{
-                Microsoft.VisualBasic.CompilerServices.ProjectData.SetProjectError(ex);
                 this.Cursor = Cursors.Default;
                 object oThis = this;
                 CLN__STD.GestError(ex, ref oThis, "", oApp.InfoError, oApp.ErrorLogFile, true);
-                Microsoft.VisualBasic.CompilerServices.ProjectData.ClearProjectError();
 			}
 
 			return false;
@@ -515,11 +496,9 @@ namespace SytaVan
 			}
 			catch (Exception ex)
 			{
-                Microsoft.VisualBasic.CompilerServices.ProjectData.SetProjectError(ex);
                 this.Cursor = Cursors.Default;
                 object oThis = this;
                 CLN__STD.GestError(ex, ref oThis, "", oApp.InfoError, oApp.ErrorLogFile, true);
-                Microsoft.VisualBasic.CompilerServices.ProjectData.ClearProjectError();
 			}
 
 			return false;
@@ -538,11 +517,9 @@ namespace SytaVan
 			}
 			catch (Exception ex)
 			{
-                Microsoft.VisualBasic.CompilerServices.ProjectData.SetProjectError(ex);
                 this.Cursor = Cursors.Default;
                 object oThis = this;
                 CLN__STD.GestError(ex, ref oThis, "", oApp.InfoError, oApp.ErrorLogFile, true);
-                Microsoft.VisualBasic.CompilerServices.ProjectData.ClearProjectError();
 			}
 
 			return false;
@@ -586,10 +563,8 @@ namespace SytaVan
 			}
 			catch (Exception ex)
 			{
-                Microsoft.VisualBasic.CompilerServices.ProjectData.SetProjectError(ex);
                 object oThis = this;
                 CLN__STD.GestError(ex, ref oThis, "", oApp.InfoError, oApp.ErrorLogFile, true);
-                Microsoft.VisualBasic.CompilerServices.ProjectData.ClearProjectError();
             }
         }
 
@@ -630,10 +605,8 @@ namespace SytaVan
             }
             catch (Exception ex)
             {
-                Microsoft.VisualBasic.CompilerServices.ProjectData.SetProjectError(ex);
                 object oThis = this;
                 CLN__STD.GestError(ex, ref oThis, "", oApp.InfoError, oApp.ErrorLogFile, true);
-                Microsoft.VisualBasic.CompilerServices.ProjectData.ClearProjectError();
             }
         }
 
@@ -674,10 +647,8 @@ namespace SytaVan
             }
             catch (Exception ex)
             {
-                Microsoft.VisualBasic.CompilerServices.ProjectData.SetProjectError(ex);
                 object oThis = this;
                 CLN__STD.GestError(ex, ref oThis, "", oApp.InfoError, oApp.ErrorLogFile, true);
-                Microsoft.VisualBasic.CompilerServices.ProjectData.ClearProjectError();
             }
         }
 
@@ -753,10 +724,8 @@ namespace SytaVan
 			}
 			catch (Exception ex)
 			{
-                Microsoft.VisualBasic.CompilerServices.ProjectData.SetProjectError(ex);
                 object oThis = this;
                 CLN__STD.GestError(ex, ref oThis, "", oApp.InfoError, oApp.ErrorLogFile, true);
-                Microsoft.VisualBasic.CompilerServices.ProjectData.ClearProjectError();
 			}
         }
     }
