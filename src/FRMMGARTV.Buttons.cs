@@ -23,8 +23,7 @@ namespace SytaVan
 			object oThis = this;
 			try
 			{
-				int indxgif = 2;
-				ApriGif(indxgif);
+				ApriGif(2);
 				if (!string.IsNullOrEmpty(edAr_gif2.Text))
 				{
 					cmdVisGif2.Enabled = true;
@@ -86,7 +85,7 @@ namespace SytaVan
 				}
 				// A false return stops here without a message. On true, dsProg must hold an
 				// ARTPROX table, which is read next.
-				if (!(oCleArtv.GetArtprox(idArtico, ref dsProg)))
+				if (!oCleArtv.GetArtprox(idArtico, ref dsProg))
 				{
 					return;
 				}
@@ -214,7 +213,7 @@ namespace SytaVan
 				}
 				// Same pattern as the totals button, but it reads the ARTPRO table. dsProg must
 				// hold ARTPRO when this call returns true.
-				if (!(oCleArtv.GetArtpro(idArtico, ref dsProg)))
+				if (!oCleArtv.GetArtpro(idArtico, ref dsProg))
 				{
 					return;
 				}

@@ -1,6 +1,5 @@
 using System;
 using System.IO;
-using System.Runtime.CompilerServices;
 using Microsoft.VisualBasic;
 
 namespace SytaVan
@@ -17,7 +16,7 @@ namespace SytaVan
 			{
 				// Existing bindings are cleared first, so calling this again does not bind a
 				// control twice.
-				NTSFormClearDataBinding((System.Windows.Forms.Control)this);
+				NTSFormClearDataBinding(this);
 				edAr_codart.NTSDbField = "ARTICO.ar_codart";
 				edAr_codalt.NTSDbField = "ARTICO.ar_codalt";
 				edAr_descr.NTSDbField = "ARTICO.ar_descr";
@@ -154,7 +153,7 @@ namespace SytaVan
 				edAr_converp.NTSDbField = "ARTICO.ar_converp";
 				// Binding is added only after every field name is assigned, so each control is
 				// tied to its column in one pass.
-				NTSFormAddDataBinding(ref dcArtv, (System.Windows.Forms.Control)this);
+				NTSFormAddDataBinding(ref dcArtv, this);
 			}
 			catch (System.Exception ex)
 			{
@@ -169,30 +168,30 @@ namespace SytaVan
 			try
 			{
 				
-				oCleArtv.nCodiva = CLN__STD.NTSCInt(RuntimeHelpers.GetObjectValue(oMenu.GetSettingBus("BSMGARTI", "OPZIONI", ".", "CodIva", "0", " ", "0")));
-				oCleArtv.nControa = CLN__STD.NTSCInt(RuntimeHelpers.GetObjectValue(oMenu.GetSettingBus("BSMGARTI", "OPZIONI", ".", "Controa", "0", " ", "0")));
-				oCleArtv.nControp = CLN__STD.NTSCInt(RuntimeHelpers.GetObjectValue(oMenu.GetSettingBus("BSMGARTI", "OPZIONI", ".", "Controp", "0", " ", "0")));
-				oCleArtv.nContros = CLN__STD.NTSCInt(RuntimeHelpers.GetObjectValue(oMenu.GetSettingBus("BSMGARTI", "OPZIONI", ".", "Contros", "0", " ", "0")));
-				oCleArtv.strUnmis = (string) oMenu.GetSettingBus("BSMGARTI", "OPZIONI", ".", "UnMis", "", " ", "");
+				oCleArtv.nCodiva = CLN__STD.NTSCInt(oMenu.GetSettingBus("BSMGARTI", "OPZIONI", ".", "CodIva", "0", " ", "0"));
+				oCleArtv.nControa = CLN__STD.NTSCInt(oMenu.GetSettingBus("BSMGARTI", "OPZIONI", ".", "Controa", "0", " ", "0"));
+				oCleArtv.nControp = CLN__STD.NTSCInt(oMenu.GetSettingBus("BSMGARTI", "OPZIONI", ".", "Controp", "0", " ", "0"));
+				oCleArtv.nContros = CLN__STD.NTSCInt(oMenu.GetSettingBus("BSMGARTI", "OPZIONI", ".", "Contros", "0", " ", "0"));
+				oCleArtv.strUnmis = oMenu.GetSettingBus("BSMGARTI", "OPZIONI", ".", "UnMis", "", " ", "");
 				// When no start date is stored for the list validity, the current date and time is
 				// used as the default.
-				oCleArtv.strInizioValListini = CLN__STD.NTSCStr(RuntimeHelpers.GetObjectValue(oMenu.GetSettingBus("BSMGARTV", "OPZIONI", ".", "DataInizioValListini", CLN__STD.NTSCStr(Microsoft.VisualBasic.DateAndTime.Now), " ", CLN__STD.NTSCStr(Microsoft.VisualBasic.DateAndTime.Now))));
-				oCleArtv.strInizioValSconti = CLN__STD.NTSCStr(RuntimeHelpers.GetObjectValue(oMenu.GetSettingBus("BSMGARTV", "OPZIONI", ".", "DataInizioValSconti", CLN__STD.NTSCStr(Microsoft.VisualBasic.DateAndTime.Now), " ", CLN__STD.NTSCStr(Microsoft.VisualBasic.DateAndTime.Now))));
-				oCleArtv.strInizioValProvv = CLN__STD.NTSCStr(RuntimeHelpers.GetObjectValue(oMenu.GetSettingBus("BSMGARTV", "OPZIONI", ".", "DataInizioValProvv", CLN__STD.NTSCStr(Microsoft.VisualBasic.DateAndTime.Now), " ", CLN__STD.NTSCStr(Microsoft.VisualBasic.DateAndTime.Now))));
+				oCleArtv.strInizioValListini = CLN__STD.NTSCStr(oMenu.GetSettingBus("BSMGARTV", "OPZIONI", ".", "DataInizioValListini", CLN__STD.NTSCStr(Microsoft.VisualBasic.DateAndTime.Now), " ", CLN__STD.NTSCStr(Microsoft.VisualBasic.DateAndTime.Now)));
+				oCleArtv.strInizioValSconti = CLN__STD.NTSCStr(oMenu.GetSettingBus("BSMGARTV", "OPZIONI", ".", "DataInizioValSconti", CLN__STD.NTSCStr(Microsoft.VisualBasic.DateAndTime.Now), " ", CLN__STD.NTSCStr(Microsoft.VisualBasic.DateAndTime.Now)));
+				oCleArtv.strInizioValProvv = CLN__STD.NTSCStr(oMenu.GetSettingBus("BSMGARTV", "OPZIONI", ".", "DataInizioValProvv", CLN__STD.NTSCStr(Microsoft.VisualBasic.DateAndTime.Now), " ", CLN__STD.NTSCStr(Microsoft.VisualBasic.DateAndTime.Now)));
 				oCleArtv.bCreaBarcodeE13 = Microsoft.VisualBasic.CompilerServices.Conversions.ToBoolean(oMenu.GetSettingBus("BSMGARTV", "OPZIONI", ".", "CreaBarcodeE13", "0", " ", "0"));
 				oCleArtv.bConver9Dec = Microsoft.VisualBasic.CompilerServices.Conversions.ToBoolean(oMenu.GetSettingBus("BSMGARTI", "OPZIONI", ".", "Conver9Dec", "0", " ", "0"));
 				oCleArtv.bSbloccaFLotto = Microsoft.VisualBasic.CompilerServices.Conversions.ToBoolean(oMenu.GetSettingBus("BSMGARTI", "OPZIONI", ".", "SbloccaFLotto", "0", " ", "0"));
-				oCleArtv.strListiniAbilitati = (string) oMenu.GetSettingBus("BSMGARTV", "OPZIONIUT", ".", "ListiniAbilitati", "", " ", "");
+				oCleArtv.strListiniAbilitati = oMenu.GetSettingBus("BSMGARTV", "OPZIONIUT", ".", "ListiniAbilitati", "", " ", "");
 				oCleArtv.bSecondaDescrizione = Microsoft.VisualBasic.CompilerServices.Conversions.ToBoolean(oMenu.GetSettingBus("BSMGARTV", "OPZIONI", ".", "SecondaDescrizione", "0", " ", "0"));
 				oCleArtv.bGestTabUnmis = Microsoft.VisualBasic.CompilerServices.Conversions.ToBoolean(oMenu.GetSettingBus("BSMGARTI", "OPZIONI", ".", "GestTabUnmis", "0", " ", "0"));
 				// Any nonzero integer value turns this option on.
-				oCleArtv.bValidaNomenclCombin = (CLN__STD.NTSCInt(RuntimeHelpers.GetObjectValue(oMenu.GetSettingBus("BSMGARTV", "OPZIONI", ".", "ValidaNomenclCombin", "0", " ", "0"))) != 0);
+				oCleArtv.bValidaNomenclCombin = (CLN__STD.NTSCInt(oMenu.GetSettingBus("BSMGARTV", "OPZIONI", ".", "ValidaNomenclCombin", "0", " ", "0")) != 0);
 				oCleArtv.bAbilitaPrezzoUM = Microsoft.VisualBasic.CompilerServices.Conversions.ToBoolean(oMenu.GetSettingBus("OPZIONI", ".", ".", "AbilitaPrezzoUM", "0", " ", "0"));
 				oCleArtv.bIndicod = Microsoft.VisualBasic.CompilerServices.Conversions.ToBoolean(oMenu.GetSettingBus("BSMGARTI", "OPZIONI", ".", "Indicod", "0", " ", "0"));
-				oCleArtv.strPrefixEAN13 = Strings.Trim((string) oMenu.GetSettingBus("BSMGARTI", "OPZIONI", ".", "PrefixEAN13", "", " ", ""));
+				oCleArtv.strPrefixEAN13 = Strings.Trim(oMenu.GetSettingBus("BSMGARTI", "OPZIONI", ".", "PrefixEAN13", "", " ", ""));
 				oCleArtv.bSelCodiceNoApri = Microsoft.VisualBasic.CompilerServices.Conversions.ToBoolean(oMenu.GetSettingBus("BSMGARTI", "OPZIONI", ".", "SelCodiceNoApri", "0", " ", "0"));
 				// A value of 0 is the default when the setting is missing.
-				nDimensioneImmagine = CLN__STD.NTSCInt(RuntimeHelpers.GetObjectValue(oMenu.GetSettingBus("BSMGARTI", "OPZIONI", ".", "ImageSizeLimit", "0", " ", "0")));
+				nDimensioneImmagine = CLN__STD.NTSCInt(oMenu.GetSettingBus("BSMGARTI", "OPZIONI", ".", "ImageSizeLimit", "0", " ", "0"));
 				// The prefix is only checked when the option is on; with it off, the prefix is
 				// read but never validated.
 				if (oCleArtv.bIndicod)
@@ -229,7 +228,7 @@ namespace SytaVan
 							break;
 					}
 				}
-				oCleArtv.bGestUbicSenzaLext = (CLN__STD.NTSCInt(RuntimeHelpers.GetObjectValue(oMenu.GetSettingBus("BSMGARTI", "OPZIONI", ".", "GestUbicSenzaLext", "0", " ", "0"))) != 0);
+				oCleArtv.bGestUbicSenzaLext = (CLN__STD.NTSCInt(oMenu.GetSettingBus("BSMGARTI", "OPZIONI", ".", "GestUbicSenzaLext", "0", " ", "0")) != 0);
 				
 				// Combos are filled and controls set up before the state and rules are applied,
 				// because those later steps act on the controls prepared here.
@@ -272,7 +271,7 @@ namespace SytaVan
 					// GestUbicSenzaLext option allows it.
 					if (!oCleArtv.bGestUbicSenzaLext)
 					{
-						((System.Windows.Forms.Control)ckAr_gesubic).Enabled = false;
+						ckAr_gesubic.Enabled = false;
 					}
 				}
 				if ((oMenu.ModuliExtDittaDitt(DittaCorrente) & 4) != 0)
@@ -283,16 +282,16 @@ namespace SytaVan
 				{
 					oCleArtv.bModTCO = false;
 				}
-				oCleArtv.bNoMsgCongruenzaPolSconte = (CLN__STD.NTSCInt(RuntimeHelpers.GetObjectValue(oMenu.GetSettingBus("BSMGARTI", "OPZIONI", ".", "NoMsgCongruenzaPolSconte", "0", " ", "0"))) != 0);
+				oCleArtv.bNoMsgCongruenzaPolSconte = (CLN__STD.NTSCInt(oMenu.GetSettingBus("BSMGARTI", "OPZIONI", ".", "NoMsgCongruenzaPolSconte", "0", " ", "0")) != 0);
 				if (oCleArtv.ArticoliDeteriorabili())
 				{
-					GctlSetVisible((System.Windows.Forms.Control)cbAr_deterior);
-					GctlSetVisible((System.Windows.Forms.Control)lbAr_deterior);
+					GctlSetVisible(cbAr_deterior);
+					GctlSetVisible(lbAr_deterior);
 				}
 				else
 				{
-					((System.Windows.Forms.Control)cbAr_deterior).Visible = false;
-					((System.Windows.Forms.Control)lbAr_deterior).Visible = false;
+					cbAr_deterior.Visible = false;
+					lbAr_deterior.Visible = false;
 				}
 				// Rules and default values are applied after all options and visibility are set,
 				// so they see the final configuration.
@@ -326,7 +325,7 @@ namespace SytaVan
 		public virtual void FRMMGARTV_ActivatedFirst(Object sender, System.EventArgs e)
 		{
 			object oThis = this;
-			var TbResult2 = new System.Data.DataTable();
+			var dttTabpeca = new System.Data.DataTable();
 			try
 			{
 				
@@ -337,9 +336,9 @@ namespace SytaVan
 				// without it the form closes at once and nothing further runs.
 				if ((oMenu.ModuliSupDittaDitt(DittaCorrente) & 128) != 0)
 				{
-					string tmpCdPc = "";
-					oMenu.ValCodiceDb("1", DittaCorrente, "TABPECA", "N", ref tmpCdPc, ref TbResult2, "", "", "");
-					if (TbResult2.Rows.Count == 0)
+					string strDescr = "";
+					oMenu.ValCodiceDb("1", DittaCorrente, "TABPECA", "N", ref strDescr, ref dttTabpeca, "", "", "");
+					if (dttTabpeca.Rows.Count == 0)
 					{
 						oApp.MsgBoxErr(oApp.Tr(ref oThis, 129319677734956014, "Tabella delle Personalizzazioni CA-DC (Globale) non configurata. Imposibile continuare"));
 						Close();
@@ -347,7 +346,7 @@ namespace SytaVan
 					}
 					// The extra fields are active only when tb_richarti equals "S"; the string
 					// comparison is case sensitive.
-					oCleArtv.bCampiCAEAttivi = Microsoft.VisualBasic.CompilerServices.Conversions.ToBoolean(Interaction.IIf(Microsoft.VisualBasic.CompilerServices.Operators.CompareString(CLN__STD.NTSCStr(RuntimeHelpers.GetObjectValue(TbResult2.Rows[0]["tb_richarti"])), "S", false) == 0, true, false));
+					oCleArtv.bCampiCAEAttivi = CLN__STD.NTSCStr(dttTabpeca.Rows[0]["tb_richarti"]) == "S";
 				}
 				
 				// The e-commerce frame stays visible only when module bit 4194304 is set for the
@@ -373,7 +372,7 @@ namespace SytaVan
 			{
 				// With focus in the notes field, Enter only keeps focus there instead of moving to
 				// another control.
-				if ((edAr_note.Focused) & ((int) e.KeyCode) == ((int) System.Windows.Forms.Keys.Return))
+				if (edAr_note.Focused && e.KeyCode == System.Windows.Forms.Keys.Return)
 				{
 					edAr_note.Focus();
 				}
@@ -431,7 +430,7 @@ namespace SytaVan
 					// has to choose the image again.
 					edAr_gif1.Text = "";
 					edAr_gif1.Focus();
-					((System.Windows.Forms.Control) cmdVisGif1).Enabled = false;
+					cmdVisGif1.Enabled = false;
 					return;
 				}
 				//passaggio di parametri
@@ -440,14 +439,12 @@ namespace SytaVan
 				// for the second.
 				childparams.dPar1 = 1;
 				childparams.strPar2 = oCleArtv.strImageDir + "\\" + edAr_gif1.Text;
-				string tmpCall = "SytaVan";
-				string tmpCall2 = "FRMMGVGIF";
-				string tmpCall3 = "";
-				string tmpCall4 = DittaCorrente;
-				string tmpCall5 = "";
-				string tmpCall6 = "BNMGARMD";
-				string tmpCall7 = "";
-				oMenu.RunChild(ref tmpCall, ref tmpCall2, ref tmpCall3, tmpCall4, tmpCall5, ref tmpCall6, ref childparams, ref tmpCall7, true, true);
+				string strNamespace = "SytaVan";
+				string strForm = "FRMMGVGIF";
+				string strPar1 = "";
+				string strChiamante = "BNMGARMD";
+				string strPar2 = "";
+				oMenu.RunChild(ref strNamespace, ref strForm, ref strPar1, DittaCorrente, "", ref strChiamante, ref childparams, ref strPar2, true, true);
 			}
 			catch (System.Exception ex)
 			{
@@ -473,21 +470,19 @@ namespace SytaVan
 					oApp.MsgBoxErr(oApp.Tr(ref oThis, 128559129803371577, "L'immagine speficificata non esiste o è stata rimossa. Impossibile proseguire."));
 					edAr_gif2.Text = "";
 					edAr_gif2.Focus();
-					((System.Windows.Forms.Control) cmdVisGif2).Enabled = false;
+					cmdVisGif2.Enabled = false;
 					return;
 				}
 				//passaggio di parametri
 				childparams.strPar1 = "BNMGARTV";
 				childparams.dPar1 = 2;
 				childparams.strPar2 = oCleArtv.strImageDir + "\\" + edAr_gif2.Text;
-				string tmpCall = "SytaVan";
-				string tmpCall2 = "FRMMGVGIF";
-				string tmpCall3 = "";
-				string tmpCall4 = DittaCorrente;
-				string tmpCall5 = "";
-				string tmpCall6 = "BNMGARMD";
-				string tmpCall7 = "";
-				oMenu.RunChild(ref tmpCall, ref tmpCall2, ref tmpCall3, tmpCall4, tmpCall5, ref tmpCall6, ref childparams, ref tmpCall7, true, true);
+				string strNamespace = "SytaVan";
+				string strForm = "FRMMGVGIF";
+				string strPar1 = "";
+				string strChiamante = "BNMGARMD";
+				string strPar2 = "";
+				oMenu.RunChild(ref strNamespace, ref strForm, ref strPar1, DittaCorrente, "", ref strChiamante, ref childparams, ref strPar2, true, true);
 			}
 			catch (System.Exception ex)
 			{
@@ -501,13 +496,12 @@ namespace SytaVan
 			try
 			{
 				
-				int nChild = 1;
-				ApriGif(nChild);
+				ApriGif(1);
 				// The preview is enabled and the record marked changed only when a file name was
 				// chosen; an empty name leaves both unchanged.
-				if (Microsoft.VisualBasic.CompilerServices.Operators.CompareString(edAr_gif1.Text, "", false) != 0)
+				if (!string.IsNullOrEmpty(edAr_gif1.Text))
 				{
-					((System.Windows.Forms.Control) cmdVisGif1).Enabled = true;
+					cmdVisGif1.Enabled = true;
 					oCleArtv.bHasChanges = true;
 				}
 			}

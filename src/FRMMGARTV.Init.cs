@@ -63,7 +63,7 @@ public partial class FRMMGARTV :   FRM__CHIL
 		// The remoting settings are read before the entity's Init, because Init receives bRemoting
 		// and the server and port that this call fills in.
 		bRemoting = Menu.Remoting("BNMGARTV", ref strRemoteServer, ref strRemotePort);
-		((CLE__BASN)oCleArtv).RemoteEvent += new NTSEventHandler(this.GestisciEventiEntity);
+		oCleArtv.RemoteEvent += new NTSEventHandler(this.GestisciEventiEntity);
 		// The entity's own Init can fail after the event handler has been attached; the method
 		// then returns false with the handler still subscribed.
 		if (!oCleArtv.Init(ref oApp, ref oScript, ref oMenu.oCleComm,"ARTVCO", bRemoting, strRemoteServer, strRemotePort ))

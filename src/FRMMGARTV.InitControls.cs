@@ -14,11 +14,9 @@ namespace SytaVan
 		/// </summary>
 		public virtual void InitControls()
 		{
-			// Holds the field length; it starts at zero and is set only by the nine-decimal check.
-			int i = 0;
-			// Holds the quantity format string; like the length above, it is used only for the
-			// secondary-quantity field.
-			string s = "";
+			// Length and format of the secondary-quantity field, set by the nine-decimal check.
+			int nLungConver = 0;
+			string strFormatConver = "";
 			object oThis = this;
 			object oPar = null;
 			CLE__CLDP oCldp = null;
@@ -27,7 +25,6 @@ namespace SytaVan
 			// matching call with true at the end is outside the try, so it runs even when a setup
 			// step throws.
 			this.InitControlsBeginEndInit(ref ctrlThis, false);
-			i = 0;
 			try
 			{
 				// Icon paths are set in their own try so a failure here does not abort the field
@@ -64,13 +61,13 @@ namespace SytaVan
 				// quantity length of 12.
 				if (!(oCleArtv.bConver9Dec))
 				{
-					s = oApp.FormatQta;
-					i = 12;
+					strFormatConver = oApp.FormatQta;
+					nLungConver = 12;
 				}
 				else
 				{
-					s = "#,##0.000000000";
-					i = 18;
+					strFormatConver = "#,##0.000000000";
+					nLungConver = 18;
 				}
 				// Each label comes from the translation lookup by numeric key; the quoted text is
 				// the fallback shown when no translation exists for that key.
@@ -83,24 +80,24 @@ namespace SytaVan
 				edAr_unmis2.NTSSetParam(ref oMenu, oApp.Tr(ref oThis, 128802008555253477L, "Un. misura secondaria:"), 3, true);
 				// Uses the format and length picked above, so this field follows the nine-decimal
 				// setting while the other quantity fields always use the standard quantity format.
-				edAr_conver.NTSSetParam(ref oMenu, oApp.Tr(ref oThis, 128802008569628109L, "Quantità secondaria"), s, i, (decimal) 0, new decimal(99999999, 0, 0, false, (byte) (0)));
+				edAr_conver.NTSSetParam(ref oMenu, oApp.Tr(ref oThis, 128802008569628109L, "Quantità secondaria"), strFormatConver, nLungConver, 0, 99999999);
 				edAr_confez2.NTSSetParam(ref oMenu, oApp.Tr(ref oThis, 128802008593689993L, "Un. misura confezione:"), 3, true);
-				edAr_qtacon2.NTSSetParam(ref oMenu, oApp.Tr(ref oThis, 128802008608377117L, "Quantità confezione"), oApp.FormatQta, 6, (decimal) 0, new decimal(99999999, 0, 0, false, (byte) (0)));
+				edAr_qtacon2.NTSSetParam(ref oMenu, oApp.Tr(ref oThis, 128802008608377117L, "Quantità confezione"), oApp.FormatQta, 6, 0, 99999999);
 				edAr_forn.NTSSetParamTabe(ref oMenu, oApp.Tr(ref oThis, 128802008622907995L, "Fornitore 1"), 5);
 				edAr_forn2.NTSSetParamTabe(ref oMenu, oApp.Tr(ref oThis, 128802008638532595L, "Fornitore 2"), 5);
 				edAr_codiva.NTSSetParamTabe(ref oMenu, oApp.Tr(ref oThis, 128802008654782179L, "Codice IVA:"), 110);
 				edAr_gruppo.NTSSetParamTabe(ref oMenu, oApp.Tr(ref oThis, 128802008670250533L, "Gruppo merc.:"), 173);
 				edAr_sotgru.NTSSetParamTabe(ref oMenu, oApp.Tr(ref oThis, 128802008685875133L, "Sottogruppo merc.:"), 254);
 				edAr_controp.NTSSetParamTabe(ref oMenu, oApp.Tr(ref oThis, 128802008703062193L, "Controp. vendite:"), 127);
-				edAr_catlifo.NTSSetParam(ref oMenu, oApp.Tr(ref oThis, 128802008720874237L, "Coeff. ass. c.f.:"), "0", 4, (decimal) 0, new decimal(9999, 0, 0, false, (byte) (0)));
+				edAr_catlifo.NTSSetParam(ref oMenu, oApp.Tr(ref oThis, 128802008720874237L, "Coeff. ass. c.f.:"), "0", 4, 0, 9999);
 				edAr_ubicaz.NTSSetParam(ref oMenu, oApp.Tr(ref oThis, 128802008749935993L, "Ubicazione:"), 18, true);
-				edAr_scomin.NTSSetParam(ref oMenu, oApp.Tr(ref oThis, 128802008766654315L, "Scorta min"), oApp.FormatQta, 13, (decimal) 0, new decimal(1410065407, 2, 0, false, (byte) (0)));
-				edAr_scomax.NTSSetParam(ref oMenu, oApp.Tr(ref oThis, 128802008778372765L, "Scorta max"), oApp.FormatQta, 13, (decimal) 0, new decimal(1410065407, 2, 0, false, (byte) (0)));
-				edAr_minord.NTSSetParam(ref oMenu, oApp.Tr(ref oThis, 128802008795716071L, "Qta Lotto std pr/ac."), oApp.FormatQta, 13, (decimal) 0, new decimal(1410065407, 2, 0, false, (byte) (0)));
-				edAr_ggrior.NTSSetParam(ref oMenu, oApp.Tr(ref oThis, 128802008846652267L, "Non usato 1"), "0", 3, (decimal) 0, new decimal(999, 0, 0, false, (byte) (0)));
+				edAr_scomin.NTSSetParam(ref oMenu, oApp.Tr(ref oThis, 128802008766654315L, "Scorta min"), oApp.FormatQta, 13, 0, 9999999999);
+				edAr_scomax.NTSSetParam(ref oMenu, oApp.Tr(ref oThis, 128802008778372765L, "Scorta max"), oApp.FormatQta, 13, 0, 9999999999);
+				edAr_minord.NTSSetParam(ref oMenu, oApp.Tr(ref oThis, 128802008795716071L, "Qta Lotto std pr/ac."), oApp.FormatQta, 13, 0, 9999999999);
+				edAr_ggrior.NTSSetParam(ref oMenu, oApp.Tr(ref oThis, 128802008846652267L, "Non usato 1"), "0", 3, 0, 999);
 				edAr_sostit.NTSSetParam(ref oMenu, oApp.Tr(ref oThis, 128802008869151691L, "Art.sostitutivo:"), CLN__STD.CodartMaxLen, true);
 				edAr_controa.NTSSetParamTabe(ref oMenu, oApp.Tr(ref oThis, 128802008923369053L, "Controp. acquisti:"), 127);
-				edAr_reparto.NTSSetParam(ref oMenu, oApp.Tr(ref oThis, 128802008906963223L, "Rep. (ECR):"), "0", 3, (decimal) 0, new decimal(999, 0, 0, false, (byte) (0)));
+				edAr_reparto.NTSSetParam(ref oMenu, oApp.Tr(ref oThis, 128802008906963223L, "Rep. (ECR):"), "0", 3, 0, 999);
 				ckAr_stalist.NTSSetParam(ref oMenu, oApp.Tr(ref oThis, 128802008944931001L, "Stampa articolo nel listino"), "S", "N");
 				edAr_contriva.NTSSetParam(ref oMenu, oApp.Tr(ref oThis, 128802008963993013L, "Contr.IVA:"), 3, true);
 				edAr_famprod.NTSSetParamTabe(ref oMenu, oApp.Tr(ref oThis, 128802008982898779L, "Famiglia:"), 99, false);
@@ -108,17 +105,17 @@ namespace SytaVan
 				edAr_codvuo.NTSSetParamTabe(ref oMenu, oApp.Tr(ref oThis, 128802009011960535L, "Cod.vuoto:"), 154);
 				cbAr_flricmar.NTSSetParam(oApp.Tr(ref oThis, 128802009031491285L, "Ricarico/Margine:"));
 				edAr_codpdon.NTSSetParamTabe(ref oMenu, oApp.Tr(ref oThis, 128802009050240805L, "Relazione listini:"), 218);
-				edAr_ricar1.NTSSetParam(ref oMenu, oApp.Tr(ref oThis, 128802009064615437L, "Ricarico/Margine1"), oApp.FormatImporti, 8, (decimal) 0, new decimal(99999999, 0, 0, false, (byte) (0)));
-				edAr_ricar2.NTSSetParam(ref oMenu, oApp.Tr(ref oThis, 128802009110083023L, "Ricarico/Margine2"), oApp.FormatImporti, 8, (decimal) 0, new decimal(99999999, 0, 0, false, (byte) (0)));
-				edAr_garacq.NTSSetParam(ref oMenu, oApp.Tr(ref oThis, 128802009125551377L, "Mesi gar.acq."), "0", 3, (decimal) 0, new decimal(999, 0, 0, false, (byte) (0)));
-				edAr_garven.NTSSetParam(ref oMenu, oApp.Tr(ref oThis, 128802009141800961L, "Mesi gar.vend."), "0", 3, (decimal) 0, new decimal(999, 0, 0, false, (byte) (0)));
+				edAr_ricar1.NTSSetParam(ref oMenu, oApp.Tr(ref oThis, 128802009064615437L, "Ricarico/Margine1"), oApp.FormatImporti, 8, 0, 99999999);
+				edAr_ricar2.NTSSetParam(ref oMenu, oApp.Tr(ref oThis, 128802009110083023L, "Ricarico/Margine2"), oApp.FormatImporti, 8, 0, 99999999);
+				edAr_garacq.NTSSetParam(ref oMenu, oApp.Tr(ref oThis, 128802009125551377L, "Mesi gar.acq."), "0", 3, 0, 999);
+				edAr_garven.NTSSetParam(ref oMenu, oApp.Tr(ref oThis, 128802009141800961L, "Mesi gar.vend."), "0", 3, 0, 999);
 				edAr_prorig.NTSSetParam(ref oMenu, oApp.Tr(ref oThis, 128802009155394363L, "Prov Origine"), 2, true);
-				edAr_percvst.NTSSetParam(ref oMenu, oApp.Tr(ref oThis, 128802009171331455L, "% Val.statistico:"), oApp.FormatSconti, 9, (decimal) 0, new decimal(999999999, 0, 0, false, (byte) (0)));
+				edAr_percvst.NTSSetParam(ref oMenu, oApp.Tr(ref oThis, 128802009171331455L, "% Val.statistico:"), oApp.FormatSconti, 9, 0, 999999999);
 				edAr_codnomc.NTSSetParam(ref oMenu, oApp.Tr(ref oThis, 128802009186174825L, "Codice nom.comb.:"), 10, true);
-				edAr_pesolor.NTSSetParam(ref oMenu, oApp.Tr(ref oThis, 128788388341543283L, "Peso lordo:"), "#,##0.000000", 13, (decimal) 0, new decimal(999999, 0, 0, false, (byte) (0)));
-				edAr_pesonet.NTSSetParam(ref oMenu, oApp.Tr(ref oThis, 128788388357169083L, "P.netto:"), "#,##0.000000", 13, (decimal) 0, new decimal(999999, 0, 0, false, (byte) (0)));
+				edAr_pesolor.NTSSetParam(ref oMenu, oApp.Tr(ref oThis, 128788388341543283L, "Peso lordo:"), "#,##0.000000", 13, 0, 999999);
+				edAr_pesonet.NTSSetParam(ref oMenu, oApp.Tr(ref oThis, 128788388357169083L, "P.netto:"), "#,##0.000000", 13, 0, 999999);
 				edAr_paeorig.NTSSetParam(ref oMenu, oApp.Tr(ref oThis, 128802009247110739L, "Paese Origine"), 3, true);
-				edAr_livmindb.NTSSetParam(ref oMenu, oApp.Tr(ref oThis, 128802009267891191L, "Liv. Min."), "0", 3, (decimal) 0, new decimal(999, 0, 0, false, (byte) (0)));
+				edAr_livmindb.NTSSetParam(ref oMenu, oApp.Tr(ref oThis, 128802009267891191L, "Liv. Min."), "0", 3, 0, 999);
 				edAr_coddb.NTSSetParamTabe(ref oMenu, oApp.Tr(ref oThis, 128802009283046859L, "Cod. Distinta Base"), 311, true);
 				ckAr_stainv.NTSSetParam(ref oMenu, oApp.Tr(ref oThis, 128802009299921211L, "Stampa articolo nell'inventario"), "S", "N");
 				ckAr_stasche.NTSSetParam(ref oMenu, oApp.Tr(ref oThis, 128802009315545611L, "Stampa scheda articolo"), "S", "N");
@@ -127,8 +124,8 @@ namespace SytaVan
 				cbAr_tipoopz.NTSSetParam(oApp.Tr(ref oThis, 128802009378824431L, "Tipo Opzione"));
 				cbAr_polriord.NTSSetParam(oApp.Tr(ref oThis, 128802009392417659L, "Politica di Riordino"));
 				cbAr_gescomm.NTSSetParam(oApp.Tr(ref oThis, 128802009407573327L, "Gestione per Comm."));
-				edAr_fpfence.NTSSetParam(ref oMenu, oApp.Tr(ref oThis, 128802009429134999L, "Non usato 2"), "0", 3, (decimal) 0, new decimal(999, 0, 0, false, (byte) (0)));
-				edAr_rrfence.NTSSetParam(ref oMenu, oApp.Tr(ref oThis, 128802009446946815L, "RR Fence"), "0", 3, (decimal) 0, new decimal(999, 0, 0, false, (byte) (0)));
+				edAr_fpfence.NTSSetParam(ref oMenu, oApp.Tr(ref oThis, 128802009429134999L, "Non usato 2"), "0", 3, 0, 999);
+				edAr_rrfence.NTSSetParam(ref oMenu, oApp.Tr(ref oThis, 128802009446946815L, "RR Fence"), "0", 3, 0, 999);
 				edAr_sostituito.NTSSetParam(ref oMenu, oApp.Tr(ref oThis, 128802009461633751L, "Art.sostituito:"), CLN__STD.CodartMaxLen, true);
 				ckAr_critico.NTSSetParam(ref oMenu, oApp.Tr(ref oThis, 128802009477414395L, "&Componente critico"), "S", "N");
 				edAr_formula.NTSSetParam(ref oMenu, oApp.Tr(ref oThis, 128802009493195039L, "Formula di trasformaz. in UMP"), 0, true);
@@ -144,11 +141,11 @@ namespace SytaVan
 				edAr_codappr.NTSSetParamTabe(ref oMenu, oApp.Tr(ref oThis, 128802009635220835L, "Approvvigionatore:"), 57);
 				edAr_codmarc.NTSSetParamTabe(ref oMenu, oApp.Tr(ref oThis, 128802009648032843L, "Marca:"), 201);
 				cbAr_tipokit.NTSSetParam(oApp.Tr(ref oThis, 128802009672094419L, "Tipo kit:"));
-				edAr_perqta.NTSSetParam(ref oMenu, oApp.Tr(ref oThis, 128802009689749991L, "Molt.qtà/prezzo:"), "0", 12, (decimal) 0, new decimal(-727379969, 232, 0, false, (byte) (0)));
-				// The upper limit is built through the shared decimal conversion, not with a
-				// decimal constructor like the other numeric fields.
-				edAr_fcorrlt.NTSSetParam(ref oMenu, oApp.Tr(ref oThis, 128802009703499463L, "Fattore correz. L.T."), "#,##0.000000000", 10, (decimal) 0, CLN__STD.NTSCDec(9999.99999D));
-				edAr_verdb.NTSSetParam(ref oMenu, oApp.Tr(ref oThis, 128802009744279147L, "Vers. Distinta Base"), "0", 4, (decimal) 0, new decimal(9999, 0, 0, false, (byte) (0)));
+				edAr_perqta.NTSSetParam(ref oMenu, oApp.Tr(ref oThis, 128802009689749991L, "Molt.qtà/prezzo:"), "0", 12, 0, 999999999999);
+				// The upper limit is built through the shared decimal conversion, not written as a
+				// number like the other numeric fields.
+				edAr_fcorrlt.NTSSetParam(ref oMenu, oApp.Tr(ref oThis, 128802009703499463L, "Fattore correz. L.T."), "#,##0.000000000", 10, 0, CLN__STD.NTSCDec(9999.99999D));
+				edAr_verdb.NTSSetParam(ref oMenu, oApp.Tr(ref oThis, 128802009744279147L, "Vers. Distinta Base"), "0", 4, 0, 9999);
 				ckAr_blocco.NTSSetParam(ref oMenu, oApp.Tr(ref oThis, 128802009756622423L, "&Blocco"), "S", "N");
 				edAr_um4.NTSSetParam(ref oMenu, oApp.Tr(ref oThis, 128802009771778091L, "U.M. formula"), 3, true);
 				cbAr_umdapra.NTSSetParam(oApp.Tr(ref oThis, 128802009789433663L, "U.M.carichi"));
@@ -156,17 +153,17 @@ namespace SytaVan
 				cbAr_umpdapra.NTSSetParam(oApp.Tr(ref oThis, 128802009838963011L, "U.M.prezzo acquisto"));
 				edAr_gif1.NTSSetParam(ref oMenu, oApp.Tr(ref oThis, 128802009866305711L, "Immagine catalogo"), 50, true);
 				edAr_gif2.NTSSetParam(ref oMenu, oApp.Tr(ref oThis, 128802009882398843L, "Immagine scheda"), 50, true);
-				edAr_ggant.NTSSetParam(ref oMenu, oApp.Tr(ref oThis, 128802009899273195L, "Giorni di tolleranza Anticipo M.R.P."), "0", 3, (decimal) 0, new decimal(999, 0, 0, false, (byte) (0)));
-				edAr_ggpost.NTSSetParam(ref oMenu, oApp.Tr(ref oThis, 128802009913178911L, "Giorni di tolleranza Posticipo M.R.P."), "0", 3, (decimal) 0, new decimal(999, 0, 0, false, (byte) (0)));
+				edAr_ggant.NTSSetParam(ref oMenu, oApp.Tr(ref oThis, 128802009899273195L, "Giorni di tolleranza Anticipo M.R.P."), "0", 3, 0, 999);
+				edAr_ggpost.NTSSetParam(ref oMenu, oApp.Tr(ref oThis, 128802009913178911L, "Giorni di tolleranza Posticipo M.R.P."), "0", 3, 0, 999);
 				edAr_codimba.NTSSetParamTabe(ref oMenu, oApp.Tr(ref oThis, 128802009926459651L, "Imballo"), 177);
-				edAr_misura1.NTSSetParam(ref oMenu, oApp.Tr(ref oThis, 128802009942084051L, "Misure 1"), "#,##0.000000000", 12, (decimal) 0, new decimal(-727379968, 232, 0, false, (byte) (0)));
-				edAr_misura2.NTSSetParam(ref oMenu, oApp.Tr(ref oThis, 128802009957395963L, "Misure 2"), "#,##0.000000000", 12, (decimal) 0, new decimal(-727379968, 232, 0, false, (byte) (0)));
-				edAr_misura3.NTSSetParam(ref oMenu, oApp.Tr(ref oThis, 128802009986144859L, "Misure 3"), "#,##0.000000000", 12, (decimal) 0, new decimal(-727379968, 232, 0, false, (byte) (0)));
+				edAr_misura1.NTSSetParam(ref oMenu, oApp.Tr(ref oThis, 128802009942084051L, "Misure 1"), "#,##0.000000000", 12, 0, 1000000000000);
+				edAr_misura2.NTSSetParam(ref oMenu, oApp.Tr(ref oThis, 128802009957395963L, "Misure 2"), "#,##0.000000000", 12, 0, 1000000000000);
+				edAr_misura3.NTSSetParam(ref oMenu, oApp.Tr(ref oThis, 128802009986144859L, "Misure 3"), "#,##0.000000000", 12, 0, 1000000000000);
 				ckAr_gesubic.NTSSetParam(ref oMenu, oApp.Tr(ref oThis, 128802010003956675L, "Gestione ubicazione"), "S", "N");
-				edAr_volume.NTSSetParam(ref oMenu, oApp.Tr(ref oThis, 128802010019893563L, "Volume"), oApp.FormatTempi, 8, (decimal) 0, new decimal(-727379969, 232, 0, false, (byte) (0)));
-				edAr_sublotto.NTSSetParam(ref oMenu, oApp.Tr(ref oThis, 128802010033799279L, "Sottolotto"), oApp.FormatQta, 13, (decimal) 0, new decimal(1410065407, 2, 0, false, (byte) (0)));
-				edAr_maxlotto.NTSSetParam(ref oMenu, oApp.Tr(ref oThis, 128802010046923775L, "lotto max."), oApp.FormatQta, 13, (decimal) 0, new decimal(1410065407, 2, 0, false, (byte) (0)));
-				edAr_ggragg.NTSSetParam(ref oMenu, oApp.Tr(ref oThis, 128802010061766955L, "g. ragg"), "0", 3, (decimal) 0, new decimal(999, 0, 0, false, (byte) (0)));
+				edAr_volume.NTSSetParam(ref oMenu, oApp.Tr(ref oThis, 128802010019893563L, "Volume"), oApp.FormatTempi, 8, 0, 999999999999);
+				edAr_sublotto.NTSSetParam(ref oMenu, oApp.Tr(ref oThis, 128802010033799279L, "Sottolotto"), oApp.FormatQta, 13, 0, 9999999999);
+				edAr_maxlotto.NTSSetParam(ref oMenu, oApp.Tr(ref oThis, 128802010046923775L, "lotto max."), oApp.FormatQta, 13, 0, 9999999999);
+				edAr_ggragg.NTSSetParam(ref oMenu, oApp.Tr(ref oThis, 128802010061766955L, "g. ragg"), "0", 3, 0, 999);
 				ckAr_ripriord.NTSSetParam(ref oMenu, oApp.Tr(ref oThis, 128802010078328819L, "Rip. su più fornitori"), "S", "N");
 				cbAr_perragg.NTSSetParam(oApp.Tr(ref oThis, 128802010091609559L, "Periodo Ragg."));
 				edAr_flmod.NTSSetParamTabe(ref oMenu, oApp.Tr(ref oThis, 128802010150982279L, "Cod. variante 1"), 303, true);
@@ -183,7 +180,7 @@ namespace SytaVan
 				ckAr_consmrp.NTSSetParam(ref oMenu, oApp.Tr(ref oThis, 128788388479362039L, "Considera in MRP/Distinta Base"), "S", "N");
 				cbAr_deterior.NTSSetParam(oApp.Tr(ref oThis, 130951839641336884L, "Articolo deteriorabile"));
 				ckAr_staetip.NTSSetParam(ref oMenu, oApp.Tr(ref oThis, 128842551695483520L, "Stampa etichette unità di carico quando vengono generate"), "S", "N");
-				edAr_converp.NTSSetParam(ref oMenu, oApp.Tr(ref oThis, 128842551695327266L, "Rapporto di conversione"), "0.00", 9, (decimal) 0, new decimal(999999999, 0, 0, false, (byte) (0)));
+				edAr_converp.NTSSetParam(ref oMenu, oApp.Tr(ref oThis, 128842551695327266L, "Rapporto di conversione"), "0.00", 9, 0, 999999999);
 				// The three variant grids are set up from level 3 down to level 1; each has the
 				// same column layout below: select flag, code, description and company code.
 				grvVar3.NTSSetParam(ref oMenu, oApp.Tr(ref oThis, 128802010452081257L, "Livello 3"));
@@ -265,16 +262,16 @@ namespace SytaVan
 				// Only the description is marked as required. The lookups assigned after it reuse
 				// the unit-of-measure lookup for the main, secondary, package and formula units.
 				ceProvvig.PerClasseArt = 0;
-				((NTSTextBox) edAr_descr).NTSSetRichiesto();
-				((NTSTextBox) edAr_unmis).NTSSetParamZoom("ZOOMTABUMIS");
-				((NTSTextBox) edAr_unmis2).NTSSetParamZoom("ZOOMTABUMIS");
-				((NTSTextBox) edAr_confez2).NTSSetParamZoom("ZOOMTABUMIS");
-				((NTSTextBox) edAr_sostit).NTSSetParamZoom("ZOOMARTICO");
-				((NTSTextBox) edAr_codnomc).NTSSetParamZoom("ZOOMTARIC");
-				((NTSTextBox) edAr_sostituito).NTSSetParamZoom("ZOOMARTICO");
-				((NTSTextBox) edAr_um4).NTSSetParamZoom("ZOOMTABUMIS");
-				((NTSTextBox) edAr_reparto).NTSSetParamZoom("ZOOMTABREAR");
-				((System.Windows.Forms.Control) edAr_flmod).Enabled = false;
+				edAr_descr.NTSSetRichiesto();
+				edAr_unmis.NTSSetParamZoom("ZOOMTABUMIS");
+				edAr_unmis2.NTSSetParamZoom("ZOOMTABUMIS");
+				edAr_confez2.NTSSetParamZoom("ZOOMTABUMIS");
+				edAr_sostit.NTSSetParamZoom("ZOOMARTICO");
+				edAr_codnomc.NTSSetParamZoom("ZOOMTARIC");
+				edAr_sostituito.NTSSetParamZoom("ZOOMARTICO");
+				edAr_um4.NTSSetParamZoom("ZOOMTABUMIS");
+				edAr_reparto.NTSSetParamZoom("ZOOMTABREAR");
+				edAr_flmod.Enabled = false;
 				// The script hook runs last so it sees every field already configured and can
 				// override any of these settings. The reference arguments are reset first because
 				// earlier calls may have changed them.

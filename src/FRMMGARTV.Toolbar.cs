@@ -138,8 +138,8 @@ namespace SytaVan
                 oln.strPar3 = edAr_unmis.Text;
                 oln.strPar4 = edAr_confez2.Text;
                 oln.strPar5 = edAr_unmis2.Text;
-                oln.dPar1 = (decimal)(CLN__STD.NTSCDec(edAr_qtacon2.Text));
-                oln.dPar2 = (decimal)(CLN__STD.NTSCDec(edAr_conver.Text));
+                oln.dPar1 = CLN__STD.NTSCDec(edAr_qtacon2.Text);
+                oln.dPar2 = CLN__STD.NTSCDec(edAr_conver.Text);
                 string strNamespace = "SytaVan";
                 string strClasse = "FRMMGBARC";
                 string strTitolo = "";
@@ -351,7 +351,7 @@ namespace SytaVan
                         break;
                 }
                 // controlla se il recod dei listini è attivo
-                if (Information.IsNothing(ceListini.grvList.NTSGetCurrentDataRow()))
+                if (ceListini.grvList.NTSGetCurrentDataRow() == null)
                 {
                     return;
                 }
