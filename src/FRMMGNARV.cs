@@ -1,6 +1,5 @@
 using System;
 using Microsoft.VisualBasic;
-using System.Collections;
 using System.Windows.Forms;
 using System.Drawing;
 using System.Runtime.InteropServices;
@@ -10,7 +9,7 @@ namespace SytaVan
 	public partial class FRMMGNARV
 		: FRM__CHIL
 	{
-		#region  Dichiarazioni#Region " Dichiarazioni "
+		#region  Dichiarazioni
 
 		public CLEMGARTV oCleArtv;
 		public CLE__CLDP oCallParams;
@@ -19,14 +18,11 @@ namespace SytaVan
 
 		#region  Metodi Automatici
 
-		private static ArrayList __ENCList = new ArrayList();
 		[System.Diagnostics.DebuggerNonUserCode()]
 		public FRMMGNARV()
 		{
 			KeyDown += FRMMGNARV_KeyDown;
 			Load += FRMMGNARV_Load;
-			lock (__ENCList)
-				__ENCList.Add(new WeakReference(this));
 		}
 		[System.Diagnostics.DebuggerNonUserCode()]
 		protected override void Dispose(bool disposing)
@@ -37,7 +33,7 @@ namespace SytaVan
 		#endregion
 #endregion
 
-		 #region  InitControls#Region " InitControls "
+		#region  InitControls
 
 		public virtual void InitControls()
 		{
@@ -58,8 +54,9 @@ namespace SytaVan
 				
 				// The root code is limited to 12 characters when CodartMaxLen is 18, otherwise to
 				// CodartMaxLen - 1 (for example 20 gives 19). This leaves at least one character
-				// for the variant levels, and line 944 must use the same limit.
-				edCodroot.NTSSetParam(ref oMenu, oApp.Tr(ref oThis, 128586844957586892L, "Codice articolo"), CLN__STD.NTSCInt(Interaction.IIf(CLN__STD.CodartMaxLen == 18, 12, CLN__STD.CodartMaxLen - 1)));
+				// for the variant levels; edLungroot and the label set in the Load handler use the
+				// same limit.
+				edCodroot.NTSSetParam(ref oMenu, oApp.Tr(ref oThis, 128586844957586892L, "Codice articolo"), CLN__STD.CodartMaxLen == 18 ? 12 : CLN__STD.CodartMaxLen - 1);
 				
 				edCodvari3.NTSSetParamTabe(ref oMenu, oApp.Tr(ref oThis, 128586844957743140L, "Lunghezza 3a variante (1 - 8)"), 303, true);
 				
@@ -71,7 +68,7 @@ namespace SytaVan
 				
 				// The upper limit here must match the limit used for edCodroot and the one shown
 				// on the label in the Load handler.
-				edLungroot.NTSSetParam(ref oMenu, oApp.Tr(ref oThis, 128586844958993124L, "Lunghezza codice root (1 - 12)"), "0", 2, 0, CLN__STD.NTSCInt(Interaction.IIf(CLN__STD.CodartMaxLen == 18, 12, CLN__STD.CodartMaxLen - 1)));
+				edLungroot.NTSSetParam(ref oMenu, oApp.Tr(ref oThis, 128586844958993124L, "Lunghezza codice root (1 - 12)"), "0", 2, 0, CLN__STD.CodartMaxLen == 18 ? 12 : CLN__STD.CodartMaxLen - 1);
 				
 				edNumliv.NTSSetParam(ref oMenu, oApp.Tr(ref oThis, 128586844959305620L, "N° livelli varianti (1 - 3)"), "0", 1, 0, 3);
 				
@@ -93,7 +90,7 @@ namespace SytaVan
 		}
 		#endregion
 
-		#region  InitEntity#Region " InitEntity "
+		#region  InitEntity
 
 		/// <summary>
 		/// This must be called before the form loads, because the Load handler and OK both use
@@ -106,7 +103,7 @@ namespace SytaVan
 		}
 		#endregion
 
-		#region  Init#Region " Init "
+		#region  Init
 
 		/// <summary>
 		/// This must be called before the form is shown. It builds the controls and fixes the
@@ -134,7 +131,7 @@ namespace SytaVan
 		}
 		#endregion
 
-        #region  cmdOk_Click#Region " cmdOk_Click "
+        #region  cmdOk_Click
 
         public virtual void cmdOk_Click(System.Object sender, System.EventArgs e)
         {
@@ -227,12 +224,11 @@ namespace SytaVan
                 else
                     oCleArtv.strNarvCodvari3 = "";
 
-                NTSTextBoxStr CodRoot = edCodroot;
-                string TmpCodRoot = CodRoot.Text;
+                string strCodroot = edCodroot.Text;
                 // Code generation can change the root code through the ref argument. The result is
                 // written back into edCodroot so the caller sees the final code.
-                oCleArtv.NarvGeneraCodice(ref TmpCodRoot, edLungroot.Text);
-                CodRoot.Text = TmpCodRoot;
+                oCleArtv.NarvGeneraCodice(ref strCodroot, edLungroot.Text);
+                edCodroot.Text = strCodroot;
 
                 // The dialog counts as confirmed only on this path. The Load handler sets the flag
                 // to true, so closing the form any other way reports it as cancelled.
@@ -248,7 +244,7 @@ namespace SytaVan
         }
         #endregion
     
-	    #region  cmdAnnulla_Click#Region " cmdAnnulla_Click "
+	    #region  cmdAnnulla_Click
 
 		public virtual void cmdAnnulla_Click(System.Object sender, System.EventArgs e)
 		{
@@ -292,7 +288,7 @@ namespace SytaVan
 
 				// The label is rebuilt at load time with the same root length limit as in
 				// InitControls, so the range it shows follows CodartMaxLen.
-				lbLungroot.Text = oApp.Tr(ref oThis, 130420500517867526L, "Lunghezza codice root (1 - |" + CLN__STD.NTSCInt(Interaction.IIf(CLN__STD.CodartMaxLen == 18, 12, CLN__STD.CodartMaxLen - 1)).ToString() + "|)");
+				lbLungroot.Text = oApp.Tr(ref oThis, 130420500517867526L, "Lunghezza codice root (1 - |" + (CLN__STD.CodartMaxLen == 18 ? 12 : CLN__STD.CodartMaxLen - 1).ToString() + "|)");
 				// Any close other than a successful OK, including the window close box, leaves the
 				// flag as cancelled.
 				bNarvAnnullato = true;
@@ -348,7 +344,6 @@ namespace SytaVan
 				if (oCtlZoom == null)
 					return;
 
-				CLE__PATB oParams = new CLE__PATB();
 				NTSCallStandardZoom();
 			}
 			catch (Exception ex)
@@ -386,13 +381,12 @@ namespace SytaVan
         {
             try
             {
-                NTSTextBoxStr CodRoot = edCodroot;
-                string TmpCodRoot = CodRoot.Text;
+                string strCodroot = edCodroot.Text;
                 // The entity check may normalise the code, so the text is copied out, passed by
                 // ref, and written back into the field. Exceptions are reported and count as a
                 // failed check.
-                bool retVal = oCleArtv.NarvCheckCodroot(ref TmpCodRoot, edLungroot.Text);
-                CodRoot.Text = TmpCodRoot;
+                bool retVal = oCleArtv.NarvCheckCodroot(ref strCodroot, edLungroot.Text);
+                edCodroot.Text = strCodroot;
 
                 return retVal;
             }

@@ -33,9 +33,6 @@ namespace SytaVan
 	/// <summary>Controls shared between programs (none here).</summary>
 	public class CLE__EVNT { }
 
-	/// <summary>Parameters of a zoom.</summary>
-	public class CLE__PATB { }
-
 	/// <summary>The application: company, folders, formats, messages, translations, database file.</summary>
 	public class CLE__APP
 	{
