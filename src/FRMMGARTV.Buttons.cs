@@ -40,7 +40,7 @@ namespace SytaVan
 
 		public virtual void cmdProgtot_Click(System.Object sender, System.EventArgs e)
 		{
-			CLE__CLDP parent = new CLE__CLDP();
+			CLE__CLDP oPar = new CLE__CLDP();
 			string idArtico = "";
 			DataSet dsProg = null;
 			object oThis = this;
@@ -98,18 +98,18 @@ namespace SytaVan
 				}
 				// strPar1 tells the child window which window called it, while strChiamante passes
 				// a different name. Both values go to RunChild.
-				parent.strPar1 = "BNMGARTV";
+				oPar.strPar1 = "BNMGARTV";
 				// The quantity field is converted with NTSCDec and passed in dPar1. The totals
 				// window gets it with the code in strPar2.
-				parent.dPar1 = CLN__STD.NTSCDec(edAr_perqta.Text);
-				parent.strPar2 = idArtico;
-				parent.dPar2 = 0;
+				oPar.dPar1 = CLN__STD.NTSCDec(edAr_perqta.Text);
+				oPar.strPar2 = idArtico;
+				oPar.dPar2 = 0;
 				string strNamespace = "SytaVan";
 				string strForm = "FRMMGHLAT";
 				string strPar1 = "";
 				string strChiamante = "BNMGARMD";
 				string strPar2 = "";
-				oMenu.RunChild(ref strNamespace, ref strForm, ref strPar1, DittaCorrente, "", ref strChiamante, ref parent, ref strPar2, true, true);
+				oMenu.RunChild(ref strNamespace, ref strForm, ref strPar1, DittaCorrente, "", ref strChiamante, ref oPar, ref strPar2, true, true);
 			}
 			catch (Exception ex)
 			{
@@ -123,7 +123,7 @@ namespace SytaVan
 		/// </summary>
 		public virtual void cmdValuta_Click(System.Object sender, System.EventArgs e)
 		{
-			CLE__CLDP parent = new CLE__CLDP();
+			CLE__CLDP oPar = new CLE__CLDP();
 			string idArtico = "";
 			object oThis = this;
 			try
@@ -157,16 +157,16 @@ namespace SytaVan
 							break;
 						}
 				}
-				parent.strPar1 = "BNMGARTV";
-				parent.strPar2 = idArtico;
+				oPar.strPar1 = "BNMGARTV";
+				oPar.strPar2 = idArtico;
 				// bPar1 is set to false before the call.
-				parent.bPar1 = false;
+				oPar.bPar1 = false;
 				string strNamespace = "SytaVan";
 				string strForm = "FRMMGHLAV";
 				string strPar1 = "";
 				string strChiamante = "BNMGARMD";
 				string strPar2 = "";
-				oMenu.RunChild(ref strNamespace, ref strForm, ref strPar1, DittaCorrente, "", ref strChiamante, ref parent, ref strPar2, true, true);
+				oMenu.RunChild(ref strNamespace, ref strForm, ref strPar1, DittaCorrente, "", ref strChiamante, ref oPar, ref strPar2, true, true);
 			}
 			catch (Exception ex)
 			{
@@ -176,7 +176,7 @@ namespace SytaVan
 
 		public virtual void cmdProgressivi_Click(System.Object sender, System.EventArgs e)
 		{
-			CLE__CLDP parent = new CLE__CLDP();
+			CLE__CLDP oPar = new CLE__CLDP();
 			string idArtico = "";
 			DataSet dsProg = null;
 			object oThis = this;
@@ -222,15 +222,15 @@ namespace SytaVan
 					oApp.MsgBoxErr(oApp.Tr(ref oThis, 128588516402472158L, "Non esistono progressivi per questo articolo."));
 					return;
 				}
-				parent.strPar1 = "BNMGARTV";
-				parent.strPar2 = idArtico;
-				parent.dPar1 = 0;
+				oPar.strPar1 = "BNMGARTV";
+				oPar.strPar2 = idArtico;
+				oPar.dPar1 = 0;
 				string strNamespace = "SytaVan";
 				string strForm = "FRMMGHLAP";
 				string strPar1 = "";
 				string strChiamante = "BNMGARMD";
 				string strPar2 = "";
-				oMenu.RunChild(ref strNamespace, ref strForm, ref strPar1, DittaCorrente, "", ref strChiamante, ref parent, ref strPar2, true, true);
+				oMenu.RunChild(ref strNamespace, ref strForm, ref strPar1, DittaCorrente, "", ref strChiamante, ref oPar, ref strPar2, true, true);
 			}
 			catch (Exception ex)
 			{
@@ -244,7 +244,7 @@ namespace SytaVan
 		/// </summary>
 		public virtual void cmdCodarfo_Click(System.Object sender, System.EventArgs e)
 		{
-			CLE__CLDP parent = new CLE__CLDP();
+			CLE__CLDP oPar = new CLE__CLDP();
 			string idArtico = "";
 			object oThis = this;
 			try
@@ -278,14 +278,14 @@ namespace SytaVan
 							break;
 						}
 				}
-				parent.strPar1 = "BNMGARTV";
-				parent.strPar2 = idArtico;
+				oPar.strPar1 = "BNMGARTV";
+				oPar.strPar2 = idArtico;
 				string strNamespace = "SytaVan";
 				string strForm = "FRMMGCACF";
 				string strPar1 = "";
 				string strChiamante = "BNMGARMD";
 				string strPar2 = "";
-				oMenu.RunChild(ref strNamespace, ref strForm, ref strPar1, DittaCorrente, "", ref strChiamante, ref parent, ref strPar2, true, true);
+				oMenu.RunChild(ref strNamespace, ref strForm, ref strPar1, DittaCorrente, "", ref strChiamante, ref oPar, ref strPar2, true, true);
 			}
 			catch (Exception ex)
 			{

@@ -107,7 +107,7 @@ namespace SytaVan
         /// <param name="e"></param>
         public virtual void tlbBarcode_ItemClick(System.Object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            CLE__CLDP oln = new CLE__CLDP();
+            CLE__CLDP oPar = new CLE__CLDP();
             string strArtico = "";
             object oThis = this;
             try
@@ -133,19 +133,19 @@ namespace SytaVan
                         strArtico = Strings.Trim(oCleArtv.strArtvCodroot) + Strings.Trim(CLN__STD.NTSCStr(grvArtico.NTSGetCurrentDataRow()["ar_codvar1"])) + Strings.Trim(CLN__STD.NTSCStr(grvArtico.NTSGetCurrentDataRow()["ar_codvar2"])) + Strings.Trim(CLN__STD.NTSCStr(grvArtico.NTSGetCurrentDataRow()["ar_codvar3"]));
                         break;
                 }
-                oln.strPar1 = "BNMGARTV";
-                oln.strPar2 = strArtico;
-                oln.strPar3 = edAr_unmis.Text;
-                oln.strPar4 = edAr_confez2.Text;
-                oln.strPar5 = edAr_unmis2.Text;
-                oln.dPar1 = CLN__STD.NTSCDec(edAr_qtacon2.Text);
-                oln.dPar2 = CLN__STD.NTSCDec(edAr_conver.Text);
+                oPar.strPar1 = "BNMGARTV";
+                oPar.strPar2 = strArtico;
+                oPar.strPar3 = edAr_unmis.Text;
+                oPar.strPar4 = edAr_confez2.Text;
+                oPar.strPar5 = edAr_unmis2.Text;
+                oPar.dPar1 = CLN__STD.NTSCDec(edAr_qtacon2.Text);
+                oPar.dPar2 = CLN__STD.NTSCDec(edAr_conver.Text);
                 string strNamespace = "SytaVan";
                 string strClasse = "FRMMGBARC";
                 string strTitolo = "";
                 string strProgChiamante = "BNMGARMD";
                 string strParam = "";
-                oMenu.RunChild(ref strNamespace, ref strClasse, ref strTitolo, DittaCorrente, "", ref strProgChiamante, ref oln, ref strParam, true, true);
+                oMenu.RunChild(ref strNamespace, ref strClasse, ref strTitolo, DittaCorrente, "", ref strProgChiamante, ref oPar, ref strParam, true, true);
             }
             catch (Exception _e)
             {
@@ -160,7 +160,7 @@ namespace SytaVan
         /// <param name="e"></param>
         public virtual void tlbKit_ItemClick(System.Object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            CLE__CLDP oln = new CLE__CLDP();
+            CLE__CLDP oPar = new CLE__CLDP();
             string strArtico = "";
             object oThis = this;
             try
@@ -192,14 +192,14 @@ namespace SytaVan
                         strArtico = Strings.Trim(oCleArtv.strArtvCodroot) + Strings.Trim(CLN__STD.NTSCStr(grvArtico.NTSGetCurrentDataRow()["ar_codvar1"])) + Strings.Trim(CLN__STD.NTSCStr(grvArtico.NTSGetCurrentDataRow()["ar_codvar2"])) + Strings.Trim(CLN__STD.NTSCStr(grvArtico.NTSGetCurrentDataRow()["ar_codvar3"]));
                         break;
                 }
-                oln.strPar1 = "BNMGARTV";
-                oln.strPar2 = strArtico;
+                oPar.strPar1 = "BNMGARTV";
+                oPar.strPar2 = strArtico;
                 string strNamespace = "SytaVan";
                 string strClasse = "FRMMGCKIT";
                 string strTitolo = "";
                 string strProgChiamante = "BNMGARMD";
                 string strParam = "";
-                oMenu.RunChild(ref strNamespace, ref strClasse, ref strTitolo, DittaCorrente, "", ref strProgChiamante, ref oln, ref strParam, true, true);
+                oMenu.RunChild(ref strNamespace, ref strClasse, ref strTitolo, DittaCorrente, "", ref strProgChiamante, ref oPar, ref strParam, true, true);
             }
             catch (Exception _e)
             {
@@ -218,7 +218,7 @@ namespace SytaVan
             object oThis = this;
             try
             {
-                CLE__CLDP oln;
+                CLE__CLDP oPar;
                 // Esegue il salvataggio dei dati se necessario
                 if (!Salva()) return;
                 // Controlla che vi siano record visualizzati
@@ -248,8 +248,8 @@ namespace SytaVan
                     string strClasse = "CLS__AOLE";
                     string strTitolo = oApp.Tr(ref oThis, 128575012873982601L, "Oggetti associati");
                     string strProgChiamante = "";
-                    oln = null;
-                    oMenu.RunChild(ref strNamespace, ref strClasse, ref strTitolo, DittaCorrente, "", ref strProgChiamante, ref oln, ref strPar, true, true);
+                    oPar = null;
+                    oMenu.RunChild(ref strNamespace, ref strClasse, ref strTitolo, DittaCorrente, "", ref strProgChiamante, ref oPar, ref strPar, true, true);
                 }
 
             }
@@ -269,7 +269,7 @@ namespace SytaVan
             object oThis = this;
             try
             {
-                CLE__CLDP oln;
+                CLE__CLDP oPar;
               
                 if (!Salva()) return;
                 //---- Controlla che vi siano record visualizzati
@@ -301,8 +301,8 @@ namespace SytaVan
                     string strClasse = "CLSMGETTE";
                     string strTitolo = oApp.Tr(ref oThis, 128575004651798150L, "Stampa etichette articoli");
                     string strProgChiamante = "";
-                    oln = null;
-                    oMenu.RunChild(ref strNamespace, ref strClasse, ref strTitolo, DittaCorrente, "", ref strProgChiamante, ref oln, ref strPar, true, true);
+                    oPar = null;
+                    oMenu.RunChild(ref strNamespace, ref strClasse, ref strTitolo, DittaCorrente, "", ref strProgChiamante, ref oPar, ref strPar, true, true);
                 }
             }
             catch (Exception _e)
