@@ -7,7 +7,7 @@ namespace SytaVan.Tests
 	public class AvvioTest
 	{
 		[Fact]
-		public void J1_AvvioMostraLaFinestraVuotaConCombiEtichette()
+		public void AvvioMostraLaFinestraVuotaConCombiEtichette()
 		{
 			using (var p = new Prova())
 			{
@@ -24,7 +24,7 @@ namespace SytaVan.Tests
 		}
 	
 		[Fact]
-		public void J17_OpzioniAllAvvio()
+		public void OpzioniAllAvvio()
 		{
 			using (var p = new Prova("BSMGARTI/OPZIONI/Indicod=1\nBSMGARTI/OPZIONI/PrefixEAN13=123456789012\nBSMGARTV/OPZIONI/SecondaDescrizione=1\n", "APRI;MAGLIA;",
 				primaDiAprire: x => { x.Radice(); x.Sql("INSERT INTO TABANAZ (codditt, tb_artdeter) VALUES ('DEMO', 'S')"); }))

@@ -48,7 +48,7 @@ namespace SytaVan.Tests
 		}
 
 		[Fact]
-		public void J13_ProgressiviDellArticoloApronoFRMMGHLAPeFRMMGHLAT()
+		public void ProgressiviDellArticoloApronoFRMMGHLAPeFRMMGHLAT()
 		{
 			using (var p = Apri(x =>
 			{
@@ -86,7 +86,7 @@ namespace SytaVan.Tests
 		}
 
 		[Fact]
-		public void J14_ProgrammiCollegatiRicevonoIlCodiceDellArticolo()
+		public void ProgrammiCollegatiRicevonoIlCodiceDellArticolo()
 		{
 			using (var p = Apri())
 			{
@@ -118,7 +118,7 @@ namespace SytaVan.Tests
 		}
 
 		[Fact]
-		public void J15_ImmagineSceltaNellaCartellaVaInAr_gif1EVieneMostrata()
+		public void ImmagineSceltaNellaCartellaVaInAr_gif1EVieneMostrata()
 		{
 			using (var p = Apri())
 			{
@@ -181,7 +181,7 @@ namespace SytaVan.Tests
 		}
 
 		[Fact]
-		public void J16_RicalcoloScriveIlListinoDerivatoEICollegamentiCambianoScheda()
+		public void RicalcoloScriveIlListinoDerivatoEICollegamentiCambianoScheda()
 		{
 			using (var p = Apri(x => Listini(x, "('DEMO', 1, 2, 1, 10)", ("MAGLIA", 1, "2024-01-15", "PZ", 20m))))
 			{

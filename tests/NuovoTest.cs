@@ -30,7 +30,7 @@ namespace SytaVan.Tests
 		}
 
 		[Fact]
-		public void J2_NuovoCreaLaRadiceEAnnullaNonCambiaNulla()
+		public void NuovoCreaLaRadiceEAnnullaNonCambiaNulla()
 		{
 			using (var p = new Prova())
 			{
@@ -57,7 +57,7 @@ namespace SytaVan.Tests
 		}
 
 		[Fact]
-		public void J3_IlDialogoRifiutaDatiNonValidi()
+		public void IlDialogoRifiutaDatiNonValidi()
 		{
 			using (var p = new Prova(primaDiAprire: x => { x.Radice(); x.Sql("INSERT INTO TABVARI (codditt, tb_codvari, tb_desvari, tb_lunvari) VALUES ('DEMO', 'TAGLIE', 'Taglie', 3), ('DEMO', 'TINTE', 'Tinte', 2)"); }))
 			{
@@ -95,7 +95,7 @@ namespace SytaVan.Tests
 		}
 
 		[Fact]
-		public void J4_IlCodiceRadiceAutomaticoUsaIlProgressivoDelPrefisso()
+		public void IlCodiceRadiceAutomaticoUsaIlProgressivoDelPrefisso()
 		{
 			string ini = "BSMGARTV/OPZIONI/GeneraCodice=1\nBSMGARTV/OPZIONI/GeneraCodiceLungPreRoot=2\n";
 			using (var p = new Prova(ini))
@@ -134,7 +134,7 @@ namespace SytaVan.Tests
 		}
 
 		[Fact]
-		public void J5_ApriMostraRadiceLivelliEAnalitico()
+		public void ApriMostraRadiceLivelliEAnalitico()
 		{
 			using (var p = new Prova(param: "APRI;MAGLIA;", primaDiAprire: x => x.Radice()))
 			{
@@ -152,7 +152,7 @@ namespace SytaVan.Tests
 		}
 
 		[Fact]
-		public void J6_LeModificheSiSalvanoScartanoOAnnullanoLaChiusura()
+		public void LeModificheSiSalvanoScartanoOAnnullanoLaChiusura()
 		{
 			using (var p = new Prova(param: "APRI;MAGLIA;", primaDiAprire: x => x.Radice()))
 			{

@@ -7,7 +7,7 @@ using Xunit;
 
 namespace SytaVan.Tests
 {
-	/// <summary>Level grids, generation of the articles, their edit and delete (J7-J12) on the root MAGLIA of Prova.Radice.</summary>
+	/// <summary>Level grids, generation of the articles, their edit and delete on the root MAGLIA of Prova.Radice.</summary>
 	public class VariantiTest
 	{
 		static Prova Apri(System.Action<Prova> dati = null) { return new Prova(param: "APRI;MAGLIA;", primaDiAprire: p => { p.Radice(); dati?.Invoke(p); }); }
@@ -47,7 +47,7 @@ namespace SytaVan.Tests
 		static int Conta(Prova p, string sql, params object[] v) { return p.Righe(sql, v).Rows.Count; }
 
 		[Fact]
-		public void J7_CodiceDigitatoInGrigliaSalvatoInArtvarEBloccatoDopoIlSalvataggio()
+		public void CodiceDigitatoInGrigliaSalvatoInArtvarEBloccatoDopoIlSalvataggio()
 		{
 			using (var p = Apri())
 			{
@@ -68,7 +68,7 @@ namespace SytaVan.Tests
 		}
 
 		[Fact]
-		public void J7_CodiceDiLunghezzaErrataDuplicatoOVuotoRifiutato()
+		public void CodiceDiLunghezzaErrataDuplicatoOVuotoRifiutato()
 		{
 			using (var p = Apri())
 			{
@@ -95,7 +95,7 @@ namespace SytaVan.Tests
 		}
 
 		[Fact]
-		public void J8_EsplodiCreaTutteLeCombinazioniDalModelloEMostraLAnalitico()
+		public void EsplodiCreaTutteLeCombinazioniDalModelloEMostraLAnalitico()
 		{
 			using (var p = Apri(q => q.Sql("UPDATE ARTICO SET ar_codiva = 22, ar_note = 'cotone' WHERE ar_codart = 'MAGLIA'")))
 			{
@@ -114,7 +114,7 @@ namespace SytaVan.Tests
 		}
 
 		[Fact]
-		public void J8_EsplodiRipetutoNonAggiungeNullaTroncaA40ESenzaConfermaNonGenera()
+		public void EsplodiRipetutoNonAggiungeNullaTroncaA40ESenzaConfermaNonGenera()
 		{
 			using (var p = Apri())
 			{
@@ -134,7 +134,7 @@ namespace SytaVan.Tests
 		}
 
 		[Fact]
-		public void J9_EspSelGeneraSoloLeVariantiSelezionate()
+		public void EspSelGeneraSoloLeVariantiSelezionate()
 		{
 			using (var p = Apri())
 			{
@@ -149,7 +149,7 @@ namespace SytaVan.Tests
 		}
 
 		[Fact]
-		public void J9_EspSelConUnLivelloSenzaSelezioneNonGenera()
+		public void EspSelConUnLivelloSenzaSelezioneNonGenera()
 		{
 			using (var p = Apri())
 			{
@@ -161,7 +161,7 @@ namespace SytaVan.Tests
 		}
 
 		[Fact]
-		public void J10_AggiungiDallaRigaDelPrimoLivelloCreaLeSueCombinazioni()
+		public void AggiungiDallaRigaDelPrimoLivelloCreaLeSueCombinazioni()
 		{
 			using (var p = Apri())
 			{
@@ -175,7 +175,7 @@ namespace SytaVan.Tests
 		}
 
 		[Fact]
-		public void J10_AggiungiSenzaUnaGrigliaDiLivelloRifiutato()
+		public void AggiungiSenzaUnaGrigliaDiLivelloRifiutato()
 		{
 			using (var p = Apri())
 			{
@@ -189,7 +189,7 @@ namespace SytaVan.Tests
 		}
 
 		[Fact]
-		public void J11_ModificaDellArticoloGeneratoSalvata()
+		public void ModificaDellArticoloGeneratoSalvata()
 		{
 			using (var p = Apri(Generati))
 			{
@@ -204,7 +204,7 @@ namespace SytaVan.Tests
 		}
 
 		[Fact]
-		public void J11_DescrizioneVuotaDellArticoloRifiutata()
+		public void DescrizioneVuotaDellArticoloRifiutata()
 		{
 			using (var p = Apri(Generati))
 			{
@@ -219,7 +219,7 @@ namespace SytaVan.Tests
 		}
 
 		[Fact]
-		public void J12_CancellaCodiceDelPrimoLivelloConISuoiArticoli()
+		public void CancellaCodiceDelPrimoLivelloConISuoiArticoli()
 		{
 			using (var p = Apri(q => { Generati(q); q.Sql("INSERT INTO ARTACCE (codditt, ac_codart, ac_codacce) VALUES ('DEMO', 'MAGLIA01B', 'BOTTONE')"); }))
 			{
@@ -235,7 +235,7 @@ namespace SytaVan.Tests
 		}
 
 		[Fact]
-		public void J12_CancellazioneRifiutataConProgressivi()
+		public void CancellazioneRifiutataConProgressivi()
 		{
 			using (var p = Apri(q => { Generati(q); q.Sql("INSERT INTO ARTPRO (codditt, ap_codart, ap_anno) VALUES ('DEMO', 'MAGLIA01A', 2024)"); }))
 			{
@@ -252,7 +252,7 @@ namespace SytaVan.Tests
 		}
 
 		[Fact]
-		public void J18_ComandiDellaBarra()
+		public void ComandiDellaBarra()
 		{
 			using (var p = Apri(q => { Generati(q); q.Sql("INSERT INTO TABPDON (codditt, tb_codpdon, tb_listino) VALUES ('DEMO', 7, 2)"); }))
 			{
@@ -314,7 +314,7 @@ namespace SytaVan.Tests
 		}
 
 		[Fact]
-		public void J12_CancellaArticoloConISuoiAccessori()
+		public void CancellaArticoloConISuoiAccessori()
 		{
 			using (var p = Apri(q => { Generati(q); foreach (var c in new[] { "MAGLIA02A", "MAGLIA02A", "MAGLIA02B" }) q.Sql("INSERT INTO ARTACCE (codditt, ac_codart) VALUES ('DEMO', @p0)", c); }))
 			{
